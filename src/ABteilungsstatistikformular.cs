@@ -1,8 +1,6 @@
 using Bevel;
 using FastReport;
-using FastReport.Export.Image;
 using Mowog;
-using Mowog.Misc;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using FastReport;
-using FastReport.Data;
 using FastReport.Utils;
 
 namespace TelreNor

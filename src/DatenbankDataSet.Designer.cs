@@ -225,9 +225,6 @@ namespace TelreNor {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ErgebnisseDataTable : global::System.Data.TypedTableBase<ErgebnisseRow> {
             
             private global::System.Data.DataColumn columnErgebnisse_Index;

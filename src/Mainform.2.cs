@@ -8,12 +8,7 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
-using AdvancedDataGridControl;
-using AdvancedDataGridView;
 using TelreNor.Controls;
-using TelreNor.Datenbankabstraktion;
-using TelreNor.Tools;
-using PSTaskDialog;
 using MessageBox = System.Windows.Forms.MessageBox;
 
 namespace TelreNor

@@ -1,5 +1,3 @@
-using DGVPrinterHelper;
-using Mowog.Extensions.Data;
 using System;
 using System.IO;
 using System.Collections.Generic;
@@ -13,7 +11,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using MediaRss;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using PSTaskDialog;
 using System.IO.Compression;
 using System.Security.Cryptography;
 using System.Security.Policy;
@@ -621,7 +618,7 @@ namespace TelreNor
                 if (Konfiguration.AktuellVerfügbareVersionGUI > 0)
                     aktUeber.ExecuteNonQuery("UPDATE Systemdaten SET AktuelleVersion_Pruefgeraet= " +
                                              Konfiguration.AktuellVerfügbareVersionGUI);
-                Cursor.Current = Cursors.Default;
+                System.Windows.Forms.Cursor.Current = Cursors.Default;
 
                 // SQLite databases also get the Pruefung rows from Program.AdminDb. A row that
                 // fails to insert is skipped.
@@ -647,7 +644,7 @@ namespace TelreNor
             }
             catch (Exception ex)
             {
-                Cursor.Current = Cursors.Default;
+                System.Windows.Forms.Cursor.Current = Cursors.Default;
                 MessageBox.Show("Konnte die Datenbank nicht anlegen. Bitte stellen Sie sicher, dass Sie in dem Verzeichnis Schreibrechte haben. Wählen Sie ansonsten einen anderen Speicherort. " + ex.Message, "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                 return false;
             }

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Data;
 using System.Data.OleDb;
 using System.Text.RegularExpressions;
-using TelreNor.BLL;
 using TelreNor.Controls;
 using System.Drawing.Printing;
 using FastReport;
@@ -13,7 +12,6 @@ using System.Windows.Forms.DataVisualization.Charting;
 using System.Data.SqlServerCe;
 using System.ServiceModel;
 using System.ServiceModel.Web;
-using PSTaskDialog;
 using TelreNor.Forms;
 using System.ServiceModel.Syndication;
 

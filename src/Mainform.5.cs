@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using TelreNor.Controls;
 using TelreNor.Forms;
 using System.Text;
-using TelreNor.Utils;
 using TreeViewDragDrop;
 using TelreNor;
 using TelreNor.Properties;

@@ -9,8 +9,6 @@ using System.Net;
 using FastReport;
 using FastReport.Design;
 using System.Net.NetworkInformation;
-using Mowog.PersistWindowState;
-using PSTaskDialog;
 
 
 namespace TelreNor

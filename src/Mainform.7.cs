@@ -3,8 +3,6 @@ using System.IO;
 using System.Data;
 using System.Xml.Serialization;
 using System.Windows.Forms;
-using ST750.InternetDienste;
-using Mowog.PersistWindowState;
 using Utils;
 using System.ServiceModel;
 using System.Linq;

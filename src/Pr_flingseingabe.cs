@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using TelreNor.Forms;
-using TelreNor.Utils;
-using PSTaskDialog;
 
 namespace TelreNor
 {

@@ -6,14 +6,10 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
 
-using TelreNor.Language;
-using TelreNor.Protocol;
 
 using Excel = Microsoft.Office.Interop.Excel;
 
 using FastReport;
-using FastReport.Data.ConnectionEditors;
-using FastReport.Export.Html;
 using FastReport.Export.Pdf;
 
 using Microsoft.VisualBasic.PowerPacks;

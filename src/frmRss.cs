@@ -9,7 +9,6 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml;
 using MediaRss;
-using MediaRss.Primary;
 using System.ServiceModel.Syndication;
 using System.Net;
 

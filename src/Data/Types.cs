@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using System.Xml.Schema;
-using TelreNor.Data.ST750;
 
 namespace TelreNor.Data
 {

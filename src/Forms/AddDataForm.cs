@@ -4,8 +4,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using TelreNor.Hardware;
-using TelreNor.UserControls;
 using static TelreNor.AbstraktDatenbank;
 
 namespace TelreNor.Forms

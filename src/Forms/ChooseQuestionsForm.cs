@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SQLite;
 using System.Data.SqlServerCe;
-using TelreNor.Events;
 using System.Data.OleDb;
 
 namespace TelreNor.Forms

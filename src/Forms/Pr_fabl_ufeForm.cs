@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 
-using TelreNor.DAL;
 using TelreNor.Data;
 using TelreNor.Properties;
 using TelreNor.Forms;

@@ -8,6 +8,7 @@ using System.IO;
 
 namespace TelreNor.Forms
 {
+    using Grenzwerte = TelreNor.Data.Grenzwerte;
     public partial class ShowThresholdsForm : Form
     {
       

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using TelreNor.Monitoring;
 using System.Linq;
 
 namespace TelreNor.Units
