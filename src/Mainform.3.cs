@@ -60,7 +60,7 @@ namespace TelreNor
 
             // Each loop below advances this counter by one per row. Application.DoEvents keeps the
             // dialog responsive, because the copy runs on the UI thread.
-            Mowog.Extensions.BittewartenDialog donafter = new Mowog.Extensions.BittewartenDialog(anzahl);
+            BittewartenDialog donafter = new BittewartenDialog(anzahl);
             donafter.ShowProgressText = true;
             donafter.Show();
 

@@ -634,6 +634,8 @@ namespace TelreNor
         private void showBtec()
         {
             btec btecFenster;
+            btecFenster = new btec();
+            btecFenster.ShowDialog(this);
         }
 
         private void datenDesKundenInEigeneDatenbankExportierenToolStripMenuItem_Click(object sender, EventArgs e)

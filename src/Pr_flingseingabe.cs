@@ -354,7 +354,7 @@ namespace TelreNor
                         pruefungsname = row["Pruefung_Name"].ToString();
                         if (isDe)
                             pruefungsname = adminDb.ExecuteSQL("SELECT value from Translations where shortname ='" + pruefungsname.ToString().Replace("'", "''") + "' and languageId=2", "value");
-                        if (pruefungsname == "")
+                        if (pruefungsname.ToString() == "")
                             pruefungsname = row["Pruefung_Name"].ToString();
                     }
                     catch
