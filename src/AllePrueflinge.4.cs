@@ -51,12 +51,22 @@ namespace TelreNor
             get { return dataGridView1.Columns.Cast<DataGridViewColumn>().Select(c => new SpaltenLayout.Spalte(c, c.Name)); }
         }
 
+        /// <summary>
+        /// The last choice made in Spaltenwahl (the device list's column model), kept for this run:
+        /// a column whose flag Konfiguration.PrüflingsSpalten lacks is shown as chosen there,
+        /// hidden until it is chosen.
+        /// </summary>
+        private static AngezeigtePrüflingsSpalten gewählteSpalten;
+
         public Config.PrüflingsSpaltenConfig AngezeigteSpalten
         {
             set
             {
                 angezeigteSpalten = value;
                 SpaltenLayout.Anwenden(Spalten, value);
+                foreach (SpaltenLayout.Spalte s in Spalten)
+                    if (SpaltenLayout.Lies(value, s.Flag) == null)
+                        s.Column.Visible = SpaltenLayout.Lies(gewählteSpalten, s.Flag) as bool? ?? false;
             }
         }
 
@@ -236,6 +246,19 @@ namespace TelreNor
             if (text.Length > 0) Clipboard.SetText(text.ToString());
         }
 
+        /// <summary>
+        /// Sets a number field of the multi-edit; "" (no value, or values that differ) must stay
+        /// empty, but Mono's NumericUpDown puts its value back into an emptied Text, so the field's
+        /// edit box is emptied directly.
+        /// </summary>
+        private static void SetzeText(NumericUpDown feld, string text)
+        {
+            if (text == "")
+                feld.Controls.OfType<TextBox>().First().Text = "";
+            else
+                feld.Text = text;
+        }
+
         private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
@@ -270,7 +293,7 @@ namespace TelreNor
             var wahl = new Spaltenwahl();
             wahl.GewählteSpalten = (AngezeigtePrüflingsSpalten)SpaltenLayout.Speichern(Spalten, new AngezeigtePrüflingsSpalten(), true);
             if (wahl.ShowDialog(this) != DialogResult.OK) return;
-            object gewählt = wahl.GewählteSpalten;
+            object gewählt = gewählteSpalten = wahl.GewählteSpalten;
             foreach (SpaltenLayout.Spalte s in Spalten)
                 s.Column.Visible = SpaltenLayout.Lies(gewählt, s.Flag) as bool? ?? s.Column.Visible;
             if (angezeigteSpalten != null)

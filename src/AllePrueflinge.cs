@@ -51,7 +51,7 @@ namespace TelreNor
                     frmdlg.Prüflingsname.Text = datarow["Geraete_Bezeichnung"].ToString();
                     frmdlg.Bemerkung.Text = datarow["Geraete_Bemerkung"].ToString();
                     frmdlg.Abteilung.Text = datarow["Geraete_Abteilung"].ToString();
-                    frmdlg.textBoxnennleistung.Text = datarow["Geraete_Nennleistung"].ToString();
+                    SetzeText(frmdlg.textBoxnennleistung, datarow["Geraete_Nennleistung"].ToString());
                     frmdlg.textBoxseriennummer.Text = datarow["Geraete_SN"].ToString();
                     frmdlg.ManufacturersComboBox.Text = datarow["Geraete_Hersteller"].ToString();
                     if (datarow["Geraete_Pruefdatum"].ToString() != "")
@@ -59,10 +59,10 @@ namespace TelreNor
                     frmdlg.Prüfungsname.Text = datarow["Geraete_Pruefablauf_Name"].ToString();
                     if (datarow["Geraete_Datum_Naechste_Pruefung"].ToString() != "")
                         frmdlg.NächstePrüfung.Value = Convert.ToDateTime(datarow["Geraete_Datum_Naechste_Pruefung"]);
-                    frmdlg.leitungslänge.Text = datarow["Geraete_Leitungslaenge"].ToString();
-                    frmdlg.leitungsquerschnitt.Text = datarow["Geraete_Leitungsquerschnitt"].ToString();
-                    frmdlg.leiteranzahl.Text = datarow["Geraete_Anz_Leiter"].ToString();
-                    frmdlg.Ausgangsspannung.Text = datarow["Geraete_U_Ausgang"].ToString();
+                    SetzeText(frmdlg.leitungslänge, datarow["Geraete_Leitungslaenge"].ToString());
+                    SetzeText(frmdlg.leitungsquerschnitt, datarow["Geraete_Leitungsquerschnitt"].ToString());
+                    SetzeText(frmdlg.leiteranzahl, datarow["Geraete_Anz_Leiter"].ToString());
+                    SetzeText(frmdlg.Ausgangsspannung, datarow["Geraete_U_Ausgang"].ToString());
                     // The out-of-service and building controls are enabled only for database
                     // system 2, which has these columns.
                     frmdlg.checkBoxoutoforder.Enabled = datenbank.DatenbankSystem == 2;
@@ -170,7 +170,7 @@ namespace TelreNor
                     }
                     //nur wenn der Wert gesetzt und ungleich ist auf unentschieden
                     if (frmdlg.textBoxnennleistung.Text != datarow["Geraete_Nennleistung"].ToString())
-                        frmdlg.textBoxnennleistung.Text = "";
+                        SetzeText(frmdlg.textBoxnennleistung, "");
                     //nur wenn der wert gesetzt und ungleich ist auf unentschieden
                     if (frmdlg.textBoxseriennummer.Text != datarow["Geraete_SN"].ToString())
                         frmdlg.textBoxseriennummer.Text = "";
@@ -229,13 +229,13 @@ namespace TelreNor
                         // sprobably no such database in list
                     }
                     if (frmdlg.leitungslänge.Text != datarow["Geraete_Leitungslaenge"].ToString())
-                        frmdlg.leitungslänge.Text = "";
+                        SetzeText(frmdlg.leitungslänge, "");
                     if (frmdlg.leitungsquerschnitt.Text != datarow["Geraete_Leitungsquerschnitt"].ToString())
-                        frmdlg.leitungsquerschnitt.Text = "";
+                        SetzeText(frmdlg.leitungsquerschnitt, "");
                     if (frmdlg.leiteranzahl.Text != datarow["Geraete_Anz_Leiter"].ToString())
-                        frmdlg.leiteranzahl.Text = "";
+                        SetzeText(frmdlg.leiteranzahl, "");
                     if (frmdlg.Ausgangsspannung.Text != datarow["Geraete_U_Ausgang"].ToString())
-                        frmdlg.Ausgangsspannung.Text = "";
+                        SetzeText(frmdlg.Ausgangsspannung, "");
                     if (selprueflingsintervall != Convert.ToInt16(datarow["Geraete_Pruefintervall"]))
                         frmdlg.Prüfintervall.SelectedIndex = -1;  //nichts anzeigen
                 }

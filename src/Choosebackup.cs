@@ -115,9 +115,9 @@ namespace TelreNor
             this.listViewBackups.DoubleClick += new EventHandler(this.listViewBackups_DoubleClick);
             this.okknopf.DialogResult = DialogResult.OK;
             this.okknopf.Enabled = false;
-            this.okknopf.Location = new Point(282, 294);
+            this.okknopf.Location = new Point(252, 294);
             this.okknopf.Name = "okknopf";
-            this.okknopf.Size = new Size(85, 25);
+            this.okknopf.Size = new Size(115, 25);
             this.okknopf.Text = "Wiederherstellen";
             this.abbruchknopf.DialogResult = DialogResult.Cancel;
             this.abbruchknopf.Location = new Point(373, 294);

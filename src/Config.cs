@@ -100,10 +100,14 @@ namespace TelreNor
         /// Saved device filter (a field, because callers set its members).
         /// </summary>
         public TPrüflingsfilter FilterPrüflinge;
+        /// <summary>
+        /// Saved result filter of the result list (alleErgebnisse).
+        /// </summary>
+        public TErgebnisfilter FilterErgebnisse;
 
         // Verschiedenes
         public int reminderDays;
-        public bool UnklareNamenAbfragen;
+        public bool UnklareNamenAbfragen = true;
         public bool ZeigeCopyPasteHinweis;
         public bool PrüfdatumBeimVerschiebenAnpassen;
         public bool Automatischkomprimieren;

@@ -1005,9 +1005,9 @@ namespace TelreNor
                             else
                             {
                                 string val = GetVal(row, column.ColumnName);
-                                // Only the inner quotes are doubled. A leading quote and a
-                                // trailing quote are kept as the delimiters of the literal; for
-                                // example 'O'Neil' becomes 'O''Neil'.
+                                // A leading quote and a trailing quote are kept as the
+                                // delimiters of the literal. GetVal has already doubled the inner
+                                // quotes (O'Neil comes as 'O''Neil'), so they are not doubled again.
                                 if (val.IndexOf("'") > -1) if (column.DataType.FullName == "System.String")
                                     {
                                         string l = "";
@@ -1023,7 +1023,6 @@ namespace TelreNor
                                             r = "'";
                                             val = val.Substring(0, val.Length - 1);
                                         }
-                                        val = val.Replace("'", "''");
                                         val = l + val + r;
 
                                     }
@@ -1090,6 +1089,7 @@ namespace TelreNor
             // Writes the database version marker with ROWID 1. If the script already inserted that
             // row, the statement fails, and AbstraktDatenbank handles the error while ShowErrors
             // is false.
+            AbstraktDatenbank.ShowErrors = false;
             toDb.ExecuteNonQuery("INSERT INTO \"main\".\"DbInfos\"(\"ident\", \"value\", \"ROWID\") VALUES ('DB-Version', 6, 1);");
 
             dialog.Close();
@@ -1633,7 +1633,7 @@ namespace TelreNor
                             "  " + ToSql(mssqlRow["Pruefung_ID"]) + ", " +
                             "  '" + ToSql(mssqlRow["Pruefung_NR"]) + "', " +
                             "  " + ToSql(mssqlRow["Fest"]) + ", " +
-                            "  " + ToSql(mssqlRow["Grenzwerte_Index"]) + ", " +
+                            "  " + (mssqlRow["Grenzwerte_Index"] is DBNull ? "NULL" : ToSql(mssqlRow["Grenzwerte_Index"])) + ", " +
                             "  " + ToSql(mssqlRow["Individuell"]) +
                         ");");
                     }

@@ -416,7 +416,7 @@ namespace TelreNor
             TreeNode treeNode = treeView1.SelectedNode;
             if (treeNode != null)
                 //level 1 Kunde, Ergebnisse haben das Imageindex 5
-                if ((treeNode.Level != 1) && (treeNode.ImageIndex != 5) && (treeNode.ImageIndex != 4))
+                if ((treeNode.Level > 1) && (treeNode.ImageIndex != 5) && (treeNode.ImageIndex != 4) && (treeNode.ImageIndex != BILDINDEXBUILDING))
                 {
                     res = Convert.ToInt64(treeNode.Tag);
                 }

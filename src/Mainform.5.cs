@@ -95,7 +95,7 @@ WHERE
                 AktualisiereFensterundTreeview(true);
             }
 
-            if (dragNode.ImageIndex == (int)NodeType.Kunde)
+            if (dragNode.ImageIndex == (int)NodeType.Kunde && DragDatenbank != DropDatenbank)
             {
                 // Kunde on Customerlevel 
                 NewTestObjectID = DeepCloneKunde(Convert.ToInt64(dragNode.Tag), DragDatenbank, DropDatenbank, dragNode, false);
@@ -104,6 +104,7 @@ WHERE
 
                 dragNode.Tag = (long)NewTestObjectID;
                 AktualisiereKundenMDIFormular(new []{ DragDatenbank, DropDatenbank });
+                BaueTreeviewAuf();
             }
 
             if (dragNode.Parent == null)

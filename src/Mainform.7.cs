@@ -386,10 +386,12 @@ namespace TelreNor
                 d.Progress += BILDINDEXDATENBANK;
                 // Nodes with image 4 are series, and only their children with image 1, which are
                 // devices, are cloned. The series node itself is not copied.
-                if (Node.ImageIndex == 4) // Serie klonen
+                if (Node.ImageIndex == 4 || Node.ImageIndex == BILDINDEXBUILDING) // Serie klonen
                 {
-                    // erstmal die Prüflinge ändern
-                    foreach (TreeNode childPrüflingsnode in Node.Nodes)
+                    // erstmal die Prüflinge ändern, unter einem Gebäude auch die seiner Abteilungen
+                    System.Collections.Generic.List<TreeNode> Prüflingsnodes = new System.Collections.Generic.List<TreeNode>();
+                    AddSubtree(Prüflingsnodes, Node);
+                    foreach (TreeNode childPrüflingsnode in Prüflingsnodes)
                     {
                         if (childPrüflingsnode.ImageIndex == 1)
                         {

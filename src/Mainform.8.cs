@@ -75,7 +75,8 @@ namespace TelreNor
         private GeoeffneteDatenbank FGewählteDatenbank = new GeoeffneteDatenbank { Datei = "" };
 
         /// <summary>
-        /// Die im Baum gewählte Datenbank. AktuelleDatenbank folgt ihr.
+        /// Die im Baum gewählte Datenbank. AktuelleDatenbank und Datenbankname folgen ihr
+        /// (Backup einspielen öffnet Datenbankname wieder).
         /// </summary>
         public GeoeffneteDatenbank GewählteDatenbank
         {
@@ -84,6 +85,7 @@ namespace TelreNor
             {
                 bool andereDatei = value.Datei != FGewählteDatenbank.Datei || AktuelleDatenbank == null;
                 FGewählteDatenbank = value;
+                FDatenbankName = value.Datei;
                 if (andereDatei)
                     AktuelleDatenbank = string.IsNullOrEmpty(value.Datei) ? null : new AbstraktDatenbank(value.Datei);
             }
@@ -218,6 +220,8 @@ namespace TelreNor
             Instance = this;
             InitializeComponent();
             treeView1.DrawMode = TreeViewDrawMode.OwnerDrawText;
+            // Mono legt Textfelder in Werkzeugleisten nach ihrer Mindestgröße aus.
+            SuchFeld.Control.MinimumSize = SuchFeld.Size;
             Scrolltimer = new Timer(components);
             Scrolltimer.Interval = 200;
             Scrolltimer.Tick += delegate { NativeMethods.Scroll(treeView1); };
@@ -243,7 +247,8 @@ namespace TelreNor
 
         /// <summary>
         /// Kopiert die mitgelieferten festen Prüfabläufe einmal ins Benutzerprofil und verwendet
-        /// von da an diese Kopie.
+        /// von da an diese Kopie; fehlende Druckvorlagen (Reports\*.frx im Programmverzeichnis)
+        /// kommen in %ProgramData%\HT, wo Mainform_Load sie einträgt.
         /// </summary>
         private void KopierePrüfablaufFestdatei()
         {
@@ -256,6 +261,14 @@ namespace TelreNor
                     Directory.CreateDirectory(Path.GetDirectoryName(Ziel));
                     File.Copy(Quelle, Ziel);
                 }
+                string Vorlagen = Path.Combine(Application.StartupPath, "Reports");
+                string HT = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), "HT");
+                foreach (string Vorlage in Directory.Exists(Vorlagen) ? Directory.GetFiles(Vorlagen, "*.frx") : new string[0])
+                    if (!File.Exists(Path.Combine(HT, Path.GetFileName(Vorlage))))
+                    {
+                        Directory.CreateDirectory(HT);
+                        File.Copy(Vorlage, Path.Combine(HT, Path.GetFileName(Vorlage)));
+                    }
             }
             catch (Exception ex)
             {
@@ -490,7 +503,10 @@ namespace TelreNor
                 bool mitGebäude = Geraete.Columns.Contains("Gebaeude");
                 bool mitAusserBetrieb = Geraete.Columns.Contains("AusserBetrieb");
                 string Anzeigespalte = Konfiguration.BaumDarstellungsart == (int)KonfigurationBaumdarstellungsart.NurName ? "Geraete_Bezeichnung" : "Geraete_ID";
-                Geraete.DefaultView.Sort = (mitGebäude ? "Gebaeude, " : "") + "Geraete_Abteilung, " + Anzeigespalte;
+                // Ohne Gebäude (NULL oder leer) zusammen sortieren.
+                if (mitGebäude)
+                    Geraete.Columns.Add("GebaeudeSortierung", typeof(string), "ISNULL(TRIM(Gebaeude), '')");
+                Geraete.DefaultView.Sort = (mitGebäude ? "GebaeudeSortierung, " : "") + "Geraete_Abteilung, " + Anzeigespalte;
 
                 Dictionary<long, CustomerNode> Kundenknoten = new Dictionary<long, CustomerNode>();
                 Dictionary<CustomerNode, ArrayList[]> Prüflingslisten = new Dictionary<CustomerNode, ArrayList[]>();
@@ -691,12 +707,11 @@ namespace TelreNor
         }
 
         /// <summary>
-        /// Statistik gibt es für einen Kunden und für eine Abteilung, also für alles unterhalb
-        /// eines Kunden.
+        /// Statistik gibt es für eine Datenbank, einen Kunden und eine Abteilung.
         /// </summary>
         private bool CanShowStatistic()
         {
-            return GetKundenIndexFromTreeview() != -1;
+            return treeView1.SelectedNode != null && (treeView1.SelectedNode.Level <= 1 || IsABteilungSelected());
         }
 
         #endregion
@@ -939,7 +954,7 @@ namespace TelreNor
 
         /// <summary>
         /// Löscht alle Prüflinge (mit Ergebnissen) einer Abteilung des Kunden; Kundenindex -1 nimmt
-        /// den Kunden der Auswahl im Baum. Unter einem Gebäude gilt es nur für dieses Gebäude.
+        /// den Kunden der Auswahl im Baum. Es gilt nur im Gebäude der Auswahl (oder ohne Gebäude).
         /// </summary>
         private void DeleteAbteilung(string Abteilung, bool Rückfrage, int Kundenindex)
         {
@@ -949,8 +964,7 @@ namespace TelreNor
                 return;
             string Gebäude = treeView1.SelectedNode != null ? GetGebäude(treeView1.SelectedNode) : "";
             string Bedingung = "Geraete_Kunden_Index = " + Kundenindex + " AND Geraete_Abteilung = '" + SqlText(Abteilung) + "'";
-            if (Gebäude != "")
-                Bedingung += " AND Gebaeude = '" + SqlText(Gebäude) + "'";
+            Bedingung += " AND COALESCE(Gebaeude, '') = '" + SqlText(Gebäude) + "'";
             LöschePrüflinge(Bedingung, Rückfrage ? "ConfirmDeleteAbteilung" : null);
         }
 
@@ -978,8 +992,7 @@ namespace TelreNor
                 string Gebäude = GetGebäude(treeView1.SelectedNode);
                 string sql = "UPDATE Geraete SET Geraete_Abteilung = '" + SqlText(NeuerName) + "' WHERE Geraete_Kunden_Index = " + OldKundenId +
                              " AND Geraete_Abteilung = '" + SqlText(OldAbteilung) + "'";
-                if (Gebäude != "")
-                    sql += " AND Gebaeude = '" + SqlText(Gebäude) + "'";
+                sql += " AND COALESCE(Gebaeude, '') = '" + SqlText(Gebäude) + "'";
                 AktuelleDatenbank.ExecuteNonQuery(sql);
                 DBTools.CheckDepartments(AktuelleDatenbank);
                 AktualisiereMDIChildren(false, true);

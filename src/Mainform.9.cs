@@ -50,6 +50,10 @@ namespace TelreNor
             try
             {
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
+                if (!AktuelleDatenbank.IsSqLite)
+                    using (System.Data.SqlServerCe.SqlCeEngine engine = new System.Data.SqlServerCe.SqlCeEngine("Data Source=" + GewählteDatenbank.Datei))
+                        if (!engine.Verify())
+                            engine.Repair(null, System.Data.SqlServerCe.RepairOption.RecoverCorruptedRows);
                 DBTools.RepairDatabase(AktuelleDatenbank);
                 System.Windows.Forms.Cursor.Current = Cursors.Default;
                 MessageBox.Show(Localization.getString("Erfolgreichrepariert"), "HT-MULTI", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -77,51 +81,43 @@ namespace TelreNor
         }
 
         /// <summary>
-        /// Fragt nach der Adresse (IP oder Hostname) eines Prüfgeräts im Netz.
-        /// </summary>
-        private string FrageGeräteadresse()
-        {
-            InputForm Eingabe = new InputForm();
-            Eingabe.HeaderText = Localization.getString("add_device");
-            if (Eingabe.ShowDialog(this) != DialogResult.OK || Eingabe.FileName.Trim() == "")
-                return null;
-            return Eingabe.FileName.Trim();
-        }
-
-        /// <summary>
-        /// Öffnet die Dateiverwaltung (FTP) des Prüfgeräts unter der eingegebenen Adresse.
+        /// Sucht ein Prüfgerät unter den bekannten und eingegebenen Adressen und öffnet seine
+        /// Dateiverwaltung (FTP).
         /// </summary>
         private void geräteSuchenToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            string Adresse = FrageGeräteadresse();
-            if (Adresse == null)
+            GeräteSuche Suche = new GeräteSuche();
+            if (Suche.ShowDialog(this) != DialogResult.OK || Suche.Gewählt == null)
                 return;
             try
             {
-                new FtpFormEx(Adresse, "", "", true).Show(this);
+                new FtpFormEx(GeräteSuche.Adresse(Suche.Gewählt), Suche.Benutzer, Suche.Passwort, Suche.Benutzer == "").Show(this);
             }
             catch (Exception ex)
             {
-                MessageBox.Show(Localization.getString("couldnt_connect") + "\r\n" + ex.Message, Localization.getString("Fehler"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(GeräteSuche.Fehlertext(ex), Localization.getString("Fehler"), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
         /// <summary>
-        /// Fernbedienung des Prüfgeräts mit dem Windows-CE-Remote-Display (cerhost aus den Optionen).
+        /// Fernbedienung des Prüfgeräts mit dem Windows-CE-Remote-Display-Host (cerhost aus den
+        /// Optionen); ist er nicht eingestellt, kann er hier gewählt werden.
         /// </summary>
         private void remoteControlToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(Konfiguration.cerhost) || !File.Exists(Konfiguration.cerhost))
             {
                 MessageBox.Show(Localization.getString("cerhostneeded"), "HT-MULTI", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
+                openFileDialog1.Title = Localization.getString("stringusecerhost");
+                openFileDialog1.Filter = "cerhost.exe|cerhost.exe|Programme|*.exe";
+                openFileDialog1.FileName = "cerhost.exe";
+                if (openFileDialog1.ShowDialog(this) != DialogResult.OK)
+                    return;
+                Konfiguration.cerhost = openFileDialog1.FileName;
             }
-            string Adresse = FrageGeräteadresse();
-            if (Adresse == null)
-                return;
             try
             {
-                Process.Start(Konfiguration.cerhost, Adresse);
+                Process.Start(Konfiguration.cerhost);
             }
             catch (Exception ex)
             {
@@ -140,6 +136,9 @@ namespace TelreNor
             saveFileDialog2.FileName = "Pruefung.xml";
             if (saveFileDialog2.ShowDialog(this) != DialogResult.OK)
                 return;
+            BittewartenDialog Warten = new BittewartenDialog(0) { Title = Localization.getString("ExportiereDaten"), MayCancel = false, Style = ProgressBarStyle.Marquee };
+            Warten.Show(this);
+            Warten.Refresh();
             try
             {
                 SpreadsheetMLHelper.ExportDataTableToWorksheet(AktuelleDatenbank.Query("SELECT * FROM Pruefung"), saveFileDialog2.FileName);
@@ -147,6 +146,10 @@ namespace TelreNor
             catch (Exception ex)
             {
                 MessageBox.Show(Localization.getString("errorExport") + "\r\n" + ex.Message, Localization.getString("Fehler"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                Warten.Close();
             }
         }
 
@@ -250,14 +253,16 @@ namespace TelreNor
 
         /// <summary>
         /// Abteilungsstatistik, wenn eine Abteilung (oder etwas darunter) gewählt ist, sonst die
-        /// Statistik des Kunden.
+        /// Statistik des Kunden; ohne Kunden die Statistik der Datenbank.
         /// </summary>
         private void ZeigeStatistik()
         {
             int Kundenindex = GetKundenIndexFromTreeview();
             if (Kundenindex == -1)
             {
-                MessageBox.Show(Localization.getString("Pleasechooseacustomer"), "HT-MULTI", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Datenbankstatistik d = new Datenbankstatistik(GewählteDatenbank.Datei, this);
+                d.BildeStatistik();
+                d.ShowDialog(this);
                 return;
             }
             TreeNode Kunde = treeView1.SelectedNode;
@@ -298,7 +303,6 @@ namespace TelreNor
                     f.departement = node.Text;
             }
             f.makeSummary();
-            f.ShowDialog(this);
         }
 
         #endregion
@@ -384,6 +388,7 @@ namespace TelreNor
             if (dragNode == null || dropNode == null)
                 return;
             pasteToolStripMenuItem.Enabled = true;
+            KopierNummer++;
             CopyDraggedNode();
         }
 

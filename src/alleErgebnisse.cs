@@ -28,9 +28,14 @@ namespace TelreNor
         public static alleErgebnisse Instance { get; private set; }
 
         /// <summary>
-        /// The result filter of the list (TErgebnisfilter, edited with FormErgebnisfilter).
+        /// The result filter of the list (TErgebnisfilter, edited with FormErgebnisfilter), kept in
+        /// the configuration.
         /// </summary>
-        public static TErgebnisfilter Ergebnisfilter;
+        public static TErgebnisfilter Ergebnisfilter
+        {
+            get { return Mainform.Instance.Konfiguration.FilterErgebnisse; }
+            set { Mainform.Instance.Konfiguration.FilterErgebnisse = value; }
+        }
 
         private string datenbankDatei = "";
         private AbstraktDatenbank datenbank;

@@ -253,8 +253,34 @@ namespace System.Data.SqlServerCe
             }
         }
 
+        /// <summary>True when the file passes SQLite's integrity check.</summary>
+        public bool Verify()
+        {
+            using (var c = new SqlCeConnection(connectionString))
+            using (var cmd = new SqlCeCommand("PRAGMA integrity_check", c))
+            {
+                c.Open();
+                return Convert.ToString(cmd.ExecuteScalar()) == "ok";
+            }
+        }
+
+        /// <summary>Rebuilds the indexes and the file in place; throws if the file is still damaged.</summary>
+        public void Repair(string destinationConnectionString, RepairOption options)
+        {
+            using (var c = new SqlCeConnection(connectionString))
+            using (var cmd = new SqlCeCommand("REINDEX", c))
+            {
+                c.Open();
+                cmd.ExecuteNonQuery();
+            }
+            Compact(destinationConnectionString);
+            if (!Verify()) throw new SqlCeException("The database file is damaged and could not be repaired.", null);
+        }
+
         public void Dispose() { }
     }
+
+    public enum RepairOption { DeleteCorruptedRows, RecoverCorruptedRows, RecoverAllOrFail, RecoverAllPossibleRows }
 
     /// <summary>Turns the T-SQL forms of SQL Server Compact that the program sends into SQLite.</summary>
     static class SqlCeDialekt

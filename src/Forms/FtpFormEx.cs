@@ -120,7 +120,7 @@ namespace TelreNor.Forms
                 _localPath = value;
                 // The trailing backslash is kept so that LocalPath + name always forms a valid
                 // child path. Many lines below rely on that plain concatenation.
-                if (!_localPath.EndsWith(@"\")) { _localPath += @"\"; }
+                if (!_localPath.EndsWith(Path.DirectorySeparatorChar.ToString())) { _localPath += Path.DirectorySeparatorChar; }
             }
         }
 

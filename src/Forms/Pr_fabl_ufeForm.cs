@@ -305,8 +305,10 @@ namespace TelreNor.Forms
             // RefreshView with no sequence loaded.
             this.prcdComboBox.SelectedItem = Prüfablauf.PrcdType.Off;
 
+            Dirty = false; // unter Mono wählt schon das Binden im Konstruktor eine Zeile (Switch fragt sonst)
             RefreshData(true);
             RefreshView();
+            Dirty = false;
         }
 
         //-------------------------------------------------------
@@ -943,6 +945,7 @@ WHERE " + filter + " order by SK,Nr");
             // Applied on Load, so changing MaxTestNameLength afterwards affects only forms loaded
             // later.
             this.nameTextBox.MaxLength = MaxTestNameLength;
+            RefreshData(true); // Mono bindet das Grid beim Erzeugen des Handles neu (Spalten wieder sichtbar)
         }
 
         //-------------------------------------------------------
@@ -1001,7 +1004,7 @@ WHERE " + filter + " order by SK,Nr");
                         DataRow row = rowView.Row;
                         string name = "";
                         int id = Convert.ToInt32(row["Id"].ToString());
-                        if (pruefAblaufBezeichnungen.TryGetValue(id, out name))
+                        if (pruefAblaufBezeichnungen.TryGetValue(id, out name) && name != "TEST_" + id) // ohne Übersetzung bleibt der Name aus der Datenbank
                         {
                             e.Value = name;
                         }

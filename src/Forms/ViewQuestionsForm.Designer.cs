@@ -210,6 +210,7 @@ namespace TelreNor.Forms
             // 
             // ID
             // 
+            this.ID.DataPropertyName = "ID";
             resources.ApplyResources(this.ID, "ID");
             this.ID.Name = "ID";
             this.ID.ReadOnly = true;

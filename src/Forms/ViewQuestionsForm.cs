@@ -69,9 +69,7 @@ namespace TelreNor.Forms
             questionsDataGridView.Columns[1].HeaderText = Localization._("Nr");
             questionsDataGridView.Columns[2].HeaderText = Localization._("Sichtprüfung");
 
-            this.dataGridView1.Columns[0].Visible = false;
-
-            this.dataGridView1.Columns[2].Visible = false;
+            this.ID.Visible = false;
             RefreshButtons();
         }
 
@@ -156,7 +154,7 @@ namespace TelreNor.Forms
         {
             try
             {
-                int id = int.Parse(questionsDataGridView.SelectedRows[0].Cells[0].Value.ToString());
+                int id = int.Parse(((DataRowView)dataGridView1.CurrentRow.DataBoundItem)[1].ToString());
                 Db.ExecuteSQL("UPDATE ViewQuestions SET IsDeleted = 0 WHERE id = " + id);
                 Refresh();
             }

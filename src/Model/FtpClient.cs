@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Net;
 using System.Reflection;
-using System.Text.RegularExpressions;
 
 namespace TelreNor.Model
 {
@@ -50,9 +48,8 @@ namespace TelreNor.Model
         }
 
         /// <summary>
-        /// The LIST lines of the folder Url + path, in the DOS form FtpFormEx reads
-        /// ("01-15-24  10:42AM  &lt;DIR&gt;  name" or "... 1234 name"). The instrument answers in that
-        /// form; lines in the Unix form ("-rw-r--r-- 1 u g 1234 Jan 15 10:42 name") are rewritten into it.
+        /// The LIST lines of the folder Url + path as the instrument sends them, in the DOS form
+        /// FtpFormEx reads ("01-15-24  10:42AM  &lt;DIR&gt;  name" or "... 1234 name").
         /// </summary>
         public List<string> ListDirectoryDetails(string path)
         {
@@ -63,10 +60,7 @@ namespace TelreNor.Model
             {
                 string zeile;
                 while ((zeile = reader.ReadLine()) != null)
-                {
-                    zeile = AlsDosZeile(zeile);
-                    if (zeile != null) zeilen.Add(zeile);
-                }
+                    zeilen.Add(zeile);
             }
             return zeilen;
         }
@@ -106,37 +100,56 @@ namespace TelreNor.Model
             client.UploadFileAsync(new Uri(to), WebRequestMethods.Ftp.UploadFile, from);
         }
 
-        /// <summary>Fetches the file at the full address from; the bytes come in DownloadCompleted.</summary>
+        /// <summary>
+        /// Fetches the file at the full address from; the bytes come in DownloadCompleted. Its size
+        /// is asked first (SIZE), as the server's answer to RETR need not name it.
+        /// </summary>
         public void Download(string from)
         {
-            WebClient client = new WebClient { Credentials = credentials };
+            long laenge = -1;
+            try
+            {
+                using (FtpWebResponse response = (FtpWebResponse)Anfrage(from, WebRequestMethods.Ftp.GetFileSize).GetResponse())
+                    laenge = response.ContentLength;
+            }
+            catch (WebException) { }
+            WebClient client = new FtpWebClient(laenge) { Credentials = credentials };
             client.DownloadProgressChanged += (s, e) => DownloadProgressChanged?.Invoke(this, e);
             client.DownloadDataCompleted += (s, e) => { client.Dispose(); DownloadCompleted?.Invoke(this, e); };
             client.DownloadDataAsync(new Uri(from));
         }
 
         /// <summary>
-        /// WebClient for one upload. Mono's WebClient reports -1 as the total to send, which
-        /// FtpFormEx divides by; the events then get the file's length as the total instead.
+        /// WebClient for one transfer. Mono's WebClient reports -1 as the total to send, and the
+        /// total to receive when the server does not name it; FtpFormEx divides by and compares
+        /// with the total, so the events then get the file's length instead.
         /// </summary>
         private class FtpWebClient : WebClient
         {
-            private static readonly ConstructorInfo ArgsKonstruktor = typeof(UploadProgressChangedEventArgs).GetConstructor(
-                BindingFlags.Instance | BindingFlags.NonPublic, null,
+            private const BindingFlags Intern = BindingFlags.Instance | BindingFlags.NonPublic;
+            private static readonly ConstructorInfo UploadArgs = typeof(UploadProgressChangedEventArgs).GetConstructor(Intern, null,
                 new[] { typeof(int), typeof(object), typeof(long), typeof(long), typeof(long), typeof(long) }, null);
+            private static readonly ConstructorInfo DownloadArgs = typeof(DownloadProgressChangedEventArgs).GetConstructor(Intern, null,
+                new[] { typeof(int), typeof(object), typeof(long), typeof(long) }, null);
             private readonly long laenge;
 
             public FtpWebClient(long laenge) { this.laenge = laenge; }
 
+            private int Prozent(long bytes) { return laenge > 0 ? (int)(Math.Min(bytes, laenge) * 100 / laenge) : 100; }
+
             protected override void OnUploadProgressChanged(UploadProgressChangedEventArgs e)
             {
-                if (e.TotalBytesToSend < 0 && ArgsKonstruktor != null)
-                {
-                    int prozent = laenge > 0 ? (int)(Math.Min(e.BytesSent, laenge) * 100 / laenge) : 100;
-                    e = (UploadProgressChangedEventArgs)ArgsKonstruktor.Invoke(new object[]
-                        { prozent, e.UserState, e.BytesSent, laenge, e.BytesReceived, e.TotalBytesToReceive });
-                }
+                if (e.TotalBytesToSend < 0 && UploadArgs != null)
+                    e = (UploadProgressChangedEventArgs)UploadArgs.Invoke(new object[]
+                        { Prozent(e.BytesSent), e.UserState, e.BytesSent, laenge, e.BytesReceived, e.TotalBytesToReceive });
                 base.OnUploadProgressChanged(e);
+            }
+
+            protected override void OnDownloadProgressChanged(DownloadProgressChangedEventArgs e)
+            {
+                if (e.TotalBytesToReceive < 0 && laenge >= 0 && DownloadArgs != null)
+                    e = (DownloadProgressChangedEventArgs)DownloadArgs.Invoke(new object[] { Prozent(e.BytesReceived), e.UserState, e.BytesReceived, laenge });
+                base.OnDownloadProgressChanged(e);
             }
         }
 
@@ -153,30 +166,6 @@ namespace TelreNor.Model
         private static void Ausfuehren(FtpWebRequest request)
         {
             using (request.GetResponse()) { }
-        }
-
-        private static readonly Regex UnixZeile = new Regex(
-            @"^([dl-])[rwxsStT-]{9}\S*\s+\d+\s+\S+\s+\S+\s+(\d+)\s+(\w{3})\s+(\d{1,2})\s+(\d{1,2}:\d{2}|\d{4})\s+(.+)$");
-
-        /// <summary>A Unix LIST line in DOS form; DOS lines unchanged; null for "." and "..".</summary>
-        private static string AlsDosZeile(string zeile)
-        {
-            Match m = UnixZeile.Match(zeile);
-            if (!m.Success) return zeile;
-            string name = m.Groups[6].Value;
-            if (m.Groups[1].Value == "l" && name.Contains(" -> ")) name = name.Substring(0, name.IndexOf(" -> "));
-            if (name == "." || name == "..") return null;
-            DateTime datum;
-            string tagMonat = m.Groups[3].Value + " " + m.Groups[4].Value.PadLeft(2, '0');
-            if (m.Groups[5].Value.Contains(":"))
-            {
-                // Without a year the date lies within the last twelve months.
-                datum = DateTime.ParseExact(tagMonat + " " + DateTime.Now.Year + " " + m.Groups[5].Value.PadLeft(5, '0'), "MMM dd yyyy HH:mm", CultureInfo.InvariantCulture);
-                if (datum > DateTime.Now.AddDays(1)) datum = datum.AddYears(-1);
-            }
-            else datum = DateTime.ParseExact(tagMonat + " " + m.Groups[5].Value, "MMM dd yyyy", CultureInfo.InvariantCulture);
-            string groesse = m.Groups[1].Value == "d" ? "<DIR>" : m.Groups[2].Value;
-            return datum.ToString("MM-dd-yy  hh:mmtt", CultureInfo.InvariantCulture) + "       " + groesse.PadLeft(9) + " " + name;
         }
     }
 }

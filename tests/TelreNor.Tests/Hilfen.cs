@@ -29,7 +29,12 @@ namespace TelreNor.Tests
             return ziel;
         }
 
-        public void Dispose() { Directory.Delete(Pfad, true); }
+        public void Dispose()
+        {
+            Programm.OffeneAntworten.ForEach(uhr => uhr.Dispose());
+            Programm.OffeneAntworten.Clear();
+            Directory.Delete(Pfad, true);
+        }
     }
 
     static class Programm
@@ -45,6 +50,9 @@ namespace TelreNor.Tests
             return hauptfenster;
         }
 
+        /// <summary>Answers not yet given; a test's TempOrdner drops them, so they can't answer the next test's windows.</summary>
+        internal static readonly System.Collections.Generic.List<Timer> OffeneAntworten = new System.Collections.Generic.List<Timer>();
+
         /// <summary>A private field of a form (the designer's controls are private).</summary>
         public static T Feld<T>(object form, string name)
         {
@@ -59,12 +67,14 @@ namespace TelreNor.Tests
         {
             Form[] vorher = Application.OpenForms.Cast<Form>().ToArray();
             Timer uhr = new Timer { Interval = 100 };
+            OffeneAntworten.Add(uhr);
             uhr.Tick += delegate
             {
                 Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !vorher.Contains(f));
                 if (dialog == null)
                     return;
                 uhr.Dispose();
+                OffeneAntworten.Remove(uhr);
                 dialog.DialogResult = aktion(dialog);
             };
             uhr.Start();
