@@ -86,8 +86,15 @@ namespace TelreNor
                 bool andereDatei = value.Datei != FGewählteDatenbank.Datei || AktuelleDatenbank == null;
                 FGewählteDatenbank = value;
                 FDatenbankName = value.Datei;
-                if (andereDatei)
-                    AktuelleDatenbank = string.IsNullOrEmpty(value.Datei) ? null : new AbstraktDatenbank(value.Datei);
+                if (!andereDatei)
+                    return;
+                AktuelleDatenbank = string.IsNullOrEmpty(value.Datei) ? null : new AbstraktDatenbank(value.Datei);
+                // Baum und Statusleiste zeigen die gewählte Datenbank (Mainform_Load wählt die erste).
+                TreeNode knoten = treeView1.SelectedNode;
+                while (knoten != null && knoten.Parent != null) knoten = knoten.Parent;
+                if (knoten != null && Convert.ToInt32(knoten.Tag) != value.IDNummer && FindeDatenbankNode(value.IDNummer) != null)
+                    treeView1.SelectedNode = FindeDatenbankNode(value.IDNummer);
+                ZeigeDatenbankpfad();
             }
         }
 
@@ -358,7 +365,9 @@ namespace TelreNor
         /// </summary>
         public void CloseDatabase()
         {
-            SchließeDatenbank(GewählteDatenbank);
+            GeoeffneteDatenbank Datenbank = GewählteDatenbank;
+            SchließeDatenbank(Datenbank);
+            GewählteDatenbank = Datenbank;   // der Baum wählt beim Entfernen ihres Knotens eine andere
         }
 
         private void SchließeDatenbank(GeoeffneteDatenbank Datenbank)
@@ -1063,39 +1072,15 @@ namespace TelreNor
         }
 
         /// <summary>
-        /// Druckt ein Prüfergebnis mit der Vorlage DruckDateiErgebnis: Vorschau oder, mit
-        /// showResultPrintDialog bzw. DirektDrucken, Druck.
+        /// Druckt ein Prüfergebnis wie die Ergebnisliste (Vorlage DruckDateiErgebnis): Vorschau oder,
+        /// mit showResultPrintDialog bzw. DirektDrucken, Druck.
         /// </summary>
         private void DruckeErgebnis(int Ergebnisindex, string Prüfling, uint Kundenindex, string Drucker, bool DirektDrucken)
         {
-            if (!File.Exists(Konfiguration.DruckDateiErgebnis))
-            {
-                MessageBox.Show(Localization.getString("reportnotfound"), "HT-MULTI", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                return;
-            }
-            AbstraktDatenbank db = new AbstraktDatenbank(GewählteDatenbank.Datei);
-            DataTable Ergebnis = db.Query("SELECT * FROM Ergebnisse WHERE Ergebnisse_Index = " + Ergebnisindex);
-            if (Ergebnis.Rows.Count == 0)
-                return;
-            DataTable Geraet = db.Query("SELECT * FROM Geraete WHERE Geraete_Index = " + Ergebnis.Rows[0]["Ergebnisse_Geraete_Index"]);
-            DataTable Kunde = db.Query("SELECT * FROM Kunden WHERE Kunden_Index = " + Kundenindex);
-
             FastReport.Report report = new FastReport.Report();
-            report.Load(Konfiguration.DruckDateiErgebnis);
-            report.RegisterData(Ergebnis, "Ergebnisse");
-            report.RegisterData(Geraet, "Geraete");
-            report.RegisterData(Kunde, "Kunden");
-            PrintLocalization Texte = new PrintLocalization(Konfiguration.printLanguage);
-            foreach (string key in new[] { "TestProtocolForElectricalDevices", "strCustomer", "strDevice", "strId", "strDesignation",
-                         "strDepartement", "strManufacturer", "strSerialNumber", "strTestDate", "strNextTest", "strTestSequence",
-                         "strResult", "strAuditor", "strPlaceDate", "strSiganture", "strRemark", "strOrdernumber", "strTestDevice" })
-                report.SetParameterValue(key, Texte.getString(key));
-            report.SetParameterValue("strPage", Texte.getString("Page"));
+            if (!alleErgebnisse.BereiteProtokoll(report, new AbstraktDatenbank(GewählteDatenbank.Datei), new long[] { Ergebnisindex }))
+                return;
             report.SetParameterValue("Prüfling", Prüfling);
-            report.SetParameterValue("DatumUndUhrzeitDrucken", Konfiguration.DatumUndUhrzeitDrucken);
-            report.SetParameterValue("PrüflingsBemerkungAusdrucken", Konfiguration.PrüflingsBemerkungAusdrucken);
-            report.SetParameterValue("SichtpruefungAusdrucken", Konfiguration.SichtpruefungAusdrucken);
-            report.SetParameterValue("Firmenlogo", Konfiguration.FirmenLogoEinzeldruck);
             if (Drucker != null)
                 report.PrintSettings.Printer = Drucker;
             if (DirektDrucken)

@@ -55,6 +55,8 @@ namespace TelreNor
         {
             InitializeComponent();
             Instance = this;
+            // Closed with its main window (no FormClosing then), it is no longer the open list.
+            Disposed += delegate { if (Instance == this) Instance = null; };
             suche = new GridSuche(dataGridView1);
             dataGridView1.AutoGenerateColumns = false;
             dataGridView1.DataSource = bindingSource1;
@@ -619,10 +621,11 @@ namespace TelreNor
         /// <summary>
         /// Loads the protocol template (Konfiguration.DruckDateiErgebnis) into the report with the
         /// given results and their devices and customers; false when the template is missing.
+        /// Also Mainform.DruckeErgebnis prints one result with it.
         /// </summary>
-        private bool BereiteProtokoll(Report report, IEnumerable<long> ergebnisse)
+        internal static bool BereiteProtokoll(Report report, AbstraktDatenbank datenbank, IEnumerable<long> ergebnisse)
         {
-            Config k = MyMainform.Konfiguration;
+            Config k = Mainform.Instance.Konfiguration;
             if (!File.Exists(k.DruckDateiErgebnis))
             {
                 MessageBox.Show(Localization.getString("reportnotfound"), Konstanten.ANWENDUNGSTITEL, MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -656,7 +659,7 @@ namespace TelreNor
             if (zeilen.Count == 0 || printDialog1.ShowDialog(this) != DialogResult.OK) return;
             foreach (DataRowView zeile in zeilen)
             {
-                if (!BereiteProtokoll(report1, new[] { Index(zeile) })) return;
+                if (!BereiteProtokoll(report1, datenbank, new[] { Index(zeile) })) return;
                 report1.PrintSettings.ShowDialog = false;
                 report1.PrintSettings.Printer = printDialog1.PrinterSettings.PrinterName;
                 report1.Print();
@@ -728,7 +731,7 @@ namespace TelreNor
 
         private void ExportierePdf(IEnumerable<long> ergebnisse, string datei)
         {
-            if (BereiteProtokoll(report1, ergebnisse))
+            if (BereiteProtokoll(report1, datenbank, ergebnisse))
                 report1.Export(new PDFExport(), datei);
         }
 

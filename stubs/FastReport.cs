@@ -96,7 +96,7 @@ namespace FastReport
                 f.StartPosition = FormStartPosition.CenterScreen;
                 TextBox tb = new TextBox
                 {
-                    Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = false,
+                    Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical, WordWrap = true,
                     Dock = DockStyle.Fill, Font = new Font(FontFamily.GenericMonospace, 9f), Text = PreparedText.Replace("\r\n", "\n").Replace("\n", "\r\n")
                 };
                 ToolStrip ts = new ToolStrip();

@@ -147,7 +147,10 @@ namespace TelreNor.Model
 
             protected override void OnDownloadProgressChanged(DownloadProgressChangedEventArgs e)
             {
-                if (e.TotalBytesToReceive < 0 && laenge >= 0 && DownloadArgs != null)
+                // Without a known length (a server that refuses SIZE) only Mono's last report, which names the total, is passed on.
+                if (e.TotalBytesToReceive < 0 && laenge < 0)
+                    return;
+                if (e.TotalBytesToReceive < 0 && DownloadArgs != null)
                     e = (DownloadProgressChangedEventArgs)DownloadArgs.Invoke(new object[] { Prozent(e.BytesReceived), e.UserState, e.BytesReceived, laenge });
                 base.OnDownloadProgressChanged(e);
             }

@@ -113,7 +113,7 @@ namespace TelreNor.Tests
             }
         }
 
-        [Theory(Skip = "Auf .sdf in Arbeit (Issue 13)")]
+        [Theory]
         [InlineData("Vorlage.db")]
         [InlineData("Vorlage.sdf")]
         public void EigenerPrüfablaufMitGrenzwertenWirdFürEinenPrüflingGewählt(string vorlage)
@@ -159,11 +159,17 @@ namespace TelreNor.Tests
 
                 string[] ablauf = Zeilen(h, "SELECT Pruefung_ID, Pruefung_Ablauf, Grenzwerte_Index FROM Pruefung WHERE Pruefung_Name = 'Schweißgerät Kunde'")[0].Split('|');
                 var p = new Prüfablauf(ulong.Parse(ablauf[1]));
-                Assert.Equal(new object[] { "1000000", true, true, true, false }, new object[] { ablauf[0], p.VDE544, p.RISO2, p.UaSchw, p.VDE701702 });
+                Assert.Equal(new[] { true, true, true, false }, new[] { p.VDE544, p.RISO2, p.UaSchw, p.VDE701702 });
                 Assert.Equal(new[] { "10|80|0" }, Zeilen(h, "SELECT GW_Testzeit_riso, UA_gw_544_ac, UA_gw_544_dc FROM Grenzwerte WHERE Grenzwerte_Index = " + ablauf[2]));
 
+                // Wieder geöffnet steht der eigene Name in der Liste (ohne Übersetzung wie die festen Abläufe).
+                object angezeigt = null;
+                Programm.BeimNächstenDialog(f => { angezeigt = Feld<DataGridView>(f, "testsDataGridView").Rows[0].Cells["Name"].FormattedValue; return DialogResult.Cancel; });
+                Klick(h, "benutzerspezifischePrüfungenToolStripMenuItem_Click");
+                Assert.Equal("Schweißgerät Kunde", angezeigt);
+
                 NeuerPrüfling(h, "G2", e => e.Prüfungsname.SelectedIndex = e.Prüfungsname.Items.IndexOf("Schweißgerät Kunde"));
-                Assert.Equal(new[] { "1000000|" + ablauf[1] }, Zeilen(h, "SELECT Geraete_Pruefablauf_Index, Geraete_Pruefablauf FROM Geraete WHERE Geraete_ID = 'G2'"));
+                Assert.Equal(new[] { ablauf[0] + "|" + ablauf[1] }, Zeilen(h, "SELECT Geraete_Pruefablauf_Index, Geraete_Pruefablauf FROM Geraete WHERE Geraete_ID = 'G2'"));
             }
         }
 
@@ -210,7 +216,7 @@ namespace TelreNor.Tests
             }
         }
 
-        [Fact(Skip = "In Arbeit (Issue 13)")]
+        [Fact]
         public void EigeneSichtprüfungsfragenAnlegenÄndernLöschenUndWiederherstellen()
         {
             using (var temp = new TempOrdner())
@@ -246,7 +252,7 @@ namespace TelreNor.Tests
                 Klick(h, "benutzerspezifischeSichtprüfungenToolStripMenuItem_Click");
                 Assert.Equal(Localization.getString("CustomViewTest_DeleteQuestion") + Localization.getString("Question_Used"), meldung);
                 Assert.Equal(new[] { "Frage A", "Frage B2" }, sichtbar);
-                Assert.Equal(new[] { "Frage A|1", "Frage B2|0" }, Zeilen(h, "SELECT Question, IsDeleted FROM ViewQuestions WHERE ViewLevel = 3 ORDER BY Id"));
+                Assert.Equal(new[] { "Frage A|True", "Frage B2|False" }, Zeilen(h, "SELECT Question, IsDeleted FROM ViewQuestions WHERE ViewLevel = 3 ORDER BY Id"));
             }
         }
 

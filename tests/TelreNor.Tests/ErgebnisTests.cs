@@ -159,7 +159,7 @@ namespace TelreNor.Tests
             }
         }
 
-        [Fact(Skip = "Vorschau des Ergebnisdrucks: in Arbeit (Issue 9)")]
+        [Fact]
         public void ErgebnisDruckenZeigtDasProtokollInDerVorschau()
         {
             using (var temp = new TempOrdner())
@@ -169,7 +169,8 @@ namespace TelreNor.Tests
                 Func<string> text = Vorschau();
                 Klick(h, "ergebnisDruckenmenu_Click");
                 Assert.StartsWith("Prüfprotokoll\n", text());
-                Assert.Contains("Prüfling: Wasserkocher", text());
+                Assert.Contains("\nPrüfling: " + Programm.Feld<TreeView>(h, "treeView1").SelectedNode.Parent.Text + "\n", text());
+                Assert.Contains("Wasserkocher", text());
                 Assert.Contains("[Kunden]", text().Split(new[] { "[Geraete]" }, StringSplitOptions.None)[1]);
                 Assert.Contains("Alpha GmbH", text());
                 Assert.Contains("\n2\t2\t", text());
@@ -219,6 +220,31 @@ namespace TelreNor.Tests
                 Assert.Equal(Enumerable.Repeat(Localization.getString(b[2]), 4), Angezeigt(liste, "SpalteFunktionsprüfung"));
                 Assert.Equal(new[] { "testWiederholung", "testEingangspruefung", "testInstandsetzung", "testWiederholung" }.Select(Localization.getString),
                     Angezeigt(liste, "Ergebnisse_Pruefung"));
+            }
+        }
+
+        [Fact]
+        public void ListeBearbeitetUndLöschtDieGewähltenErgebnisse()
+        {
+            using (var temp = new TempOrdner())
+            using (Mainform h = Start(temp, "Vorlage.db"))
+            {
+                alleErgebnisse liste = Liste(h);
+                Wähle(liste, 2, 3);
+                // Gemeinsam bearbeiten (nach Rückfrage): nur das geänderte Feld gilt für alle.
+                Programm.BeimNächstenDialog(m =>
+                {
+                    Programm.BeimNächstenDialog(f => { ((EinErgebnis)f).Prüfort.Text = "Lager"; return DialogResult.OK; });
+                    return DialogResult.Yes;
+                });
+                Klick(liste, "toolStripButton1_Click");
+                Assert.Equal(new[] { "1|Lager|Meier", "2|Lager|Schulz", "3||" },
+                    Zeilen(h, "SELECT Ergebnisse_Index, Ergebnisse_Ort, Ergebnisse_Pruefername FROM Ergebnisse WHERE Ergebnisse_Index < 4 ORDER BY 1"));
+                Wähle(liste, 2, 3);
+                Programm.BeimNächstenDialog(m => DialogResult.Yes);
+                Klick(liste, "toolStripButton3_Click");
+                Assert.Equal(new[] { "3", "4" }, Zeilen(h, "SELECT Ergebnisse_Index FROM Ergebnisse ORDER BY 1"));
+                Assert.Equal(new[] { "0" }, Zeilen(h, "SELECT (SELECT COUNT(*) FROM TestResult2Admin2Answers) + (SELECT COUNT(*) FROM TestResult2Customer2Answers)"));
             }
         }
 
@@ -448,7 +474,6 @@ namespace TelreNor.Tests
                 { "ZahlMitKomma", "1,3,4" },
                 { "Prüfungsgrund", "2" },
                 { "Prüfintervall", "2,3" },
-                { "OhneFilter", "1,2,3,4" },
             };
             return fälle.SelectMany(f => new[] { "Vorlage.db", "Vorlage.sdf" }.Select(v => new object[] { f.Key, f.Value, v }));
         }

@@ -222,9 +222,11 @@ namespace TelreNor.Tests
                 Klick(ftp, "downloadButtonItem_Click");
                 // Fertig ist ein Download, wenn alle Bytes da sind: dann zeigt die lokale Liste die Datei.
                 Warte(() => Namen(Programm.Feld<DataGridView>(ftp, "localDataGridView")).Contains("m 1.csv"));
+                Assert.Contains("m 1.csv", Namen(Programm.Feld<DataGridView>(ftp, "localDataGridView")));
                 Assert.Equal("1;2", File.ReadAllText(temp.Datei("m 1.csv")));
                 ftp.Upload(temp.Datei("pc.txt"), ftp.RemotePath + "pc.txt");
                 Warte(() => Namen(fern).Contains("pc.txt"));
+                Assert.Contains("pc.txt", Namen(fern));
                 Assert.Equal("vom PC", File.ReadAllText(temp.Datei("geraet/Ergebnisse/pc.txt")));
 
                 wähle("...");
@@ -395,6 +397,19 @@ namespace TelreNor.Tests
                 Programm.BeimNächstenDialog(m => { konfiguration = Meldung(m); return DialogResult.OK; });
                 Klick(h, "inidateiToolStripMenuItem_Click");
                 Assert.Equal(Path.Combine(temp.Pfad, "HTMulti", "HTMulti.xml"), konfiguration);
+            }
+        }
+
+        [Fact]
+        public void BTecÖffnetSeinFenster()
+        {
+            using (var temp = new TempOrdner())
+            using (Mainform h = Hauptfenster(temp))
+            {
+                string titel = null;
+                Programm.BeimNächstenDialog(f => { titel = f.Text; return DialogResult.OK; });
+                Klick(h, "bTECToolStripMenuItem_Click");
+                Assert.Equal("bTEC", titel);
             }
         }
     }
