@@ -69,7 +69,7 @@ namespace TelreNor
             this.radioButtonImport.Checked = true;
             this.radioButtonImport.Location = new Point(12, 110);
             this.radioButtonImport.Name = "radioButtonImport";
-            this.radioButtonImport.Text = "Kunden, Prüflinge und Prüfergebnisse importieren";
+            this.radioButtonImport.Text = "Kunden und Prüflinge importieren (ohne Prüfergebnisse)";
             this.radioButtonMischen.AutoSize = true;
             this.radioButtonMischen.Location = new Point(12, 134);
             this.radioButtonMischen.Name = "radioButtonMischen";

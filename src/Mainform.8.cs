@@ -669,7 +669,7 @@ namespace TelreNor
                 mergeDatabaseToolStripMenuItem, mergeDatabaseToolStripMenuItem1, datenbankBereinigenToolStripMenuItem,
                 repairDatabaseToolStripMenuItem, compressDatabaseToolStripMenuItem, closeDatabaseToolStripMenuItem,
                 closeDatabaseToolStripMenuItem1, closeDatabaseToolStripMenuItem2, importBackupToolStripMenuItem,
-                datenImportierenToolStripMenuItem, kundenToolStripMenuItem, prüflingeToolStripMenuItem,
+                kundenToolStripMenuItem, prüflingeToolStripMenuItem,
                 resultsToolStripMenuItem, summaryToolStripMenuItem1, toolStripButton2, toolStripButton3,
                 toolStripButton8, copyToolStripMenuItem, toolStripButton5, pToolStripMenuItem, toolStripButton6,
                 benutzerspezifischePrüfungenToolStripMenuItem, exportTestsToolStripMenuItem })

@@ -479,10 +479,12 @@ namespace TelreNor.Tests
         [Fact]
         public void ImportOhneDatenbankBittetUmEineDatenbank()
         {
-            using (var f = new Mainform())
+            using (var temp = new TempOrdner())
+            using (var f = Programm.Hauptfenster(temp.Kopie("Vorlage.db", "a.db")))
             using (var d = new Dialoge((x, m) => DialogResult.OK))
             {
-                f.datenImportierenToolStripMenuItem_Click(null, EventArgs.Empty);
+                Klick(f, "closeDatabaseToolStripMenuItem1");
+                Klick(f, "datenImportierenToolStripMenuItem");
                 Assert.Equal(new[] { "Bitte wählen Sie zuerst eine Datenbank aus." }, d.Meldungen);
             }
         }
