@@ -13,23 +13,12 @@ namespace Zuby.ADGV
 {
     public class AdvancedDataGridView : DataGridView
     {
-        public class FilterEventArgs : EventArgs
-        {
-            public string FilterString { get; set; }
-            public bool Cancel { get; set; }
-        }
-
-        public class SortEventArgs : EventArgs
-        {
-            public string SortString { get; set; }
-            public bool Cancel { get; set; }
-        }
+        public class FilterEventArgs : EventArgs { }
 
         private readonly Dictionary<string, string> spaltenFilter = new Dictionary<string, string>();
         private string filterString = "", sortString = "";
 
         public event EventHandler<FilterEventArgs> FilterStringChanged;
-        public event EventHandler<SortEventArgs> SortStringChanged;
 
         public bool FilterAndSortEnabled { get; set; }
 
@@ -47,10 +36,7 @@ namespace Zuby.ADGV
             get { return sortString; }
             set
             {
-                var e = new SortEventArgs { SortString = value ?? "" };
-                SortStringChanged?.Invoke(this, e);
-                if (e.Cancel) return;
-                sortString = e.SortString;
+                sortString = value ?? "";
                 Anwenden(v => v.Sort = sortString, bs => bs.Sort = sortString);
             }
         }
@@ -64,10 +50,8 @@ namespace Zuby.ADGV
 
         private void SetzeFilter(string filter)
         {
-            var e = new FilterEventArgs { FilterString = filter };
-            FilterStringChanged?.Invoke(this, e);
-            if (e.Cancel) return;
-            filterString = e.FilterString ?? "";
+            FilterStringChanged?.Invoke(this, new FilterEventArgs());
+            filterString = filter;
             Anwenden(v => v.RowFilter = filterString, bs => bs.Filter = filterString == "" ? null : filterString);
         }
 

@@ -2,7 +2,7 @@
 // NotImplementedException on the first ChartArea or Series). Only the members the program uses:
 // a Chart control that draws its pie and column series with labels, titles and a legend, and
 // answers HitTest with the data point under the mouse. The 3D, gradient and axis-style settings
-// the designers set are kept but not drawn.
+// the designers set are kept but not drawn; the legend sits below, where every chart docks it.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -16,14 +16,14 @@ using System.Windows.Forms;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
-    public enum GradientStyle { None, LeftRight, TopBottom, Center, DiagonalLeft, DiagonalRight, HorizontalCenter, VerticalCenter }
-    public enum ChartDashStyle { NotSet, Dash, DashDot, DashDotDot, Dot, Solid }
-    public enum BorderSkinStyle { None, Emboss, Raised, Sunken, FrameThin1, FrameThin2, FrameThin3, FrameThin4, FrameThin5, FrameThin6, FrameTitle1, FrameTitle2, FrameTitle3, FrameTitle4, FrameTitle5, FrameTitle6, FrameTitle7, FrameTitle8 }
-    public enum Docking { Top, Right, Bottom, Left }
-    public enum SeriesChartType { Point, FastPoint, Bubble, Line, Spline, StepLine, FastLine, Bar, StackedBar, StackedBar100, Column, StackedColumn, StackedColumn100, Area, SplineArea, StackedArea, StackedArea100, Pie, Doughnut }
-    public enum MarkerStyle { None, Square, Circle, Diamond, Triangle, Cross, Star4, Star5, Star6, Star10 }
-    public enum ChartValueType { Auto, Double, Single, Int32, Int64, UInt32, UInt64, String, DateTime, Date, Time, DateTimeOffset }
-    public enum ChartElementType { Nothing, Title, PlottingArea, Axis, TickMarks, Gridlines, StripLines, AxisLabelImage, AxisLabels, AxisTitle, ScrollBarThumbTracker, ScrollBarSmallDecrement, ScrollBarLargeDecrement, ScrollBarSmallIncrement, ScrollBarLargeIncrement, ScrollBarZoomReset, DataPoint, DataPointLabel, LegendArea, LegendTitle, LegendHeader, LegendItem, Annotation }
+    public enum GradientStyle { None, TopBottom }
+    public enum ChartDashStyle { NotSet, Solid }
+    public enum BorderSkinStyle { None, Emboss }
+    public enum Docking { Bottom }
+    public enum SeriesChartType { Column, Pie }
+    public enum MarkerStyle { None, Circle }
+    public enum ChartValueType { Auto, Double }
+    public enum ChartElementType { Nothing, DataPoint }
     public enum IntervalAutoMode { FixedCount, VariableCount }
 
     /// <summary>Base of the named parts (areas, legends, series, titles); a change repaints the chart.</summary>
@@ -38,19 +38,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         private readonly Chart chart;
         internal ChartNamedCollection(Chart chart) { this.chart = chart; }
-
-        public T this[string name]
-        {
-            get
-            {
-                T t = this.FirstOrDefault(e => e.Name == name);
-                if (t == null) throw new ArgumentException("Kein Element mit dem Namen '" + name + "'.");
-                return t;
-            }
-        }
-
-        public T Add(string name) { T t = new T { Name = name }; Add(t); return t; }
-        public int IndexOf(string name) { for (int i = 0; i < Count; i++) if (this[i].Name == name) return i; return -1; }
 
         protected override void InsertItem(int index, T item) { item.Chart = chart; base.InsertItem(index, item); chart.Invalidate(); }
         protected override void SetItem(int index, T item) { item.Chart = chart; base.SetItem(index, item); chart.Invalidate(); }
@@ -102,7 +89,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Legend() { }
         public Legend(string name) { Name = name; }
         public Color BackColor { get; set; }
-        public Docking Docking { get; set; } = Docking.Right;
+        public Docking Docking { get; set; }
         public Font Font { get; set; }
         public bool IsEquallySpacedItems { get; set; }
         public bool IsTextAutoFit { get; set; } = true;
@@ -111,11 +98,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class Title : ChartNamedElement
     {
         private string text = "";
-        public Title() { }
-        public Title(string text) { this.text = text; }
         public string Text { get { return text; } set { text = value ?? ""; Neuzeichnen(); } }
-        public Font Font { get; set; }
-        public Color ForeColor { get; set; } = Color.Black;
     }
 
     public class BorderSkin
@@ -135,7 +118,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Color BorderColor { get; set; }
         public Font Font { get; set; }
         public MarkerStyle MarkerStyle { get; set; }
-        public bool IsValueShownAsLabel { get; set; }
         public bool IsVisibleInLegend { get; set; } = true;
         public string Label { get { return label; } set { label = value; Neuzeichnen(); } }
         public string LegendText { get { return legendText; } set { legendText = value ?? ""; Neuzeichnen(); } }
@@ -163,9 +145,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         }
 
         public void SetCustomProperty(string name, string value) { this[name] = value; }
-        public string GetCustomProperty(string name) { return this[name] ?? ""; }
-        public void DeleteCustomProperty(string name) { this[name] = null; }
-        public bool IsCustomPropertySet(string name) { return this[name] != null; }
 
         internal double Zahl(string name, double vorgabe)
         {
@@ -205,14 +184,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
             return Hinzu(p);
         }
 
-        public void DataBindXY(System.Collections.IEnumerable xValue, params System.Collections.IEnumerable[] yValues)
-        {
-            Clear();
-            var ys = yValues[0].Cast<object>().ToList();
-            int i = 0;
-            foreach (object x in xValue) AddXY(x, ys[i++]);
-        }
-
         private int Hinzu(DataPoint p) { Add(p); return Count - 1; }
 
         protected override void InsertItem(int index, DataPoint item)
@@ -242,9 +213,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public ChartElementType ChartElementType { get; internal set; }
         public object Object { get; internal set; }
-        public Series Series { get; internal set; }
-        public int PointIndex { get; internal set; } = -1;
-        public ChartArea ChartArea { get; internal set; }
     }
 
     public class Chart : Control, ISupportInitialize
@@ -258,8 +226,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Color.FromArgb(241, 185, 168), Color.FromArgb(224, 131, 10), Color.FromArgb(120, 147, 190)
         };
 
-        // What the last drawing put where, for HitTest: the shape and its point (point index -1 = collected slice).
-        private readonly List<Tuple<GraphicsPath, DataPoint, Series, int>> flaechen = new List<Tuple<GraphicsPath, DataPoint, Series, int>>();
+        // What the last drawing put where, for HitTest: the shape and its point.
+        private readonly List<Tuple<GraphicsPath, DataPoint>> flaechen = new List<Tuple<GraphicsPath, DataPoint>>();
         private bool gezeichnet;
 
         public Chart()
@@ -277,7 +245,6 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public ChartNamedCollection<Title> Titles { get; private set; }
         public BorderSkin BorderSkin { get; } = new BorderSkin();
         public GradientStyle BackGradientStyle { get; set; }
-        public Color BackSecondaryColor { get; set; }
         public Color BorderlineColor { get; set; }
         public ChartDashStyle BorderlineDashStyle { get; set; }
         public int BorderlineWidth { get; set; } = 1;
@@ -302,7 +269,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             var treffer = flaechen.LastOrDefault(f => f.Item1.IsVisible(x, y));
             return requestedElement.Select(t =>
                 t == ChartElementType.DataPoint && treffer != null
-                    ? new HitTestResult { ChartElementType = t, Object = treffer.Item2, Series = treffer.Item3, PointIndex = treffer.Item4, ChartArea = ChartAreas.FirstOrDefault() }
+                    ? new HitTestResult { ChartElementType = t, Object = treffer.Item2 }
                     : new HitTestResult { ChartElementType = ChartElementType.Nothing }).ToArray();
         }
 
@@ -326,7 +293,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 r.Inflate(-BorderSkin.BorderWidth, -BorderSkin.BorderWidth);
             }
             using (Brush b = BackGradientStyle == GradientStyle.TopBottom
-                       ? (Brush)new LinearGradientBrush(r, BackColor, BackSecondaryColor.IsEmpty ? Color.White : BackSecondaryColor, LinearGradientMode.Vertical)
+                       ? (Brush)new LinearGradientBrush(r, BackColor, Color.White, LinearGradientMode.Vertical)
                        : new SolidBrush(BackColor))
                 g.FillRectangle(b, r);
             if (BorderlineWidth > 0 && !BorderlineColor.IsEmpty && BorderlineDashStyle != ChartDashStyle.NotSet)
@@ -336,16 +303,15 @@ namespace System.Windows.Forms.DataVisualization.Charting
             // Titles at the top
             foreach (Title t in Titles.Where(t => t.Text != ""))
             {
-                using (Font f = t.Font ?? new Font(Font.FontFamily, 11f, FontStyle.Bold))
+                using (Font f = new Font(Font.FontFamily, 11f, FontStyle.Bold))
                 {
                     SizeF s = g.MeasureString(t.Text, f, r.Width);
-                    using (Brush b = new SolidBrush(t.ForeColor))
-                        g.DrawString(t.Text, f, b, new RectangleF(r.X, r.Y, r.Width, s.Height), new StringFormat { Alignment = StringAlignment.Center });
+                    g.DrawString(t.Text, f, Brushes.Black, new RectangleF(r.X, r.Y, r.Width, s.Height), new StringFormat { Alignment = StringAlignment.Center });
                     r = Rectangle.FromLTRB(r.Left, r.Top + (int)s.Height + 4, r.Right, r.Bottom);
                 }
             }
 
-            Series pie = Series.FirstOrDefault(s => s.ChartType == SeriesChartType.Pie || s.ChartType == SeriesChartType.Doughnut);
+            Series pie = Series.FirstOrDefault(s => s.ChartType == SeriesChartType.Pie);
             var eintraege = pie != null ? Tortenstuecke(pie) : new List<Tuple<DataPoint, double, Color>>();
             var saeulen = Series.Where(s => s != pie && s.Points.Count > 0).ToList();
 
@@ -411,13 +377,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Font f = leg.Font ?? Font;
             int h = (int)Math.Ceiling(f.GetHeight(g)) + 4, kasten = h - 6;
             int breite = eintraege.Max(t => (int)g.MeasureString(t.Item1, f).Width) + kasten + 12;
-            bool seitlich = leg.Docking == Docking.Left || leg.Docking == Docking.Right;
-            int proZeile = seitlich ? 1 : Math.Max(1, r.Width / Math.Max(1, breite));
+            int proZeile = Math.Max(1, r.Width / Math.Max(1, breite));
             int zeilen = (eintraege.Count + proZeile - 1) / proZeile;
-            Rectangle lr = seitlich
-                ? new Rectangle(leg.Docking == Docking.Left ? r.Left : r.Right - breite, r.Top, breite, zeilen * h)
-                : new Rectangle(r.Left + (r.Width - Math.Min(eintraege.Count, proZeile) * breite) / 2,
-                                leg.Docking == Docking.Top ? r.Top : r.Bottom - zeilen * h, Math.Min(eintraege.Count, proZeile) * breite, zeilen * h);
+            Rectangle lr = new Rectangle(r.Left + (r.Width - Math.Min(eintraege.Count, proZeile) * breite) / 2,
+                                         r.Bottom - zeilen * h, Math.Min(eintraege.Count, proZeile) * breite, zeilen * h);
             if (!leg.BackColor.IsEmpty && leg.BackColor.A > 0) using (Brush b = new SolidBrush(leg.BackColor)) g.FillRectangle(b, lr);
             for (int i = 0; i < eintraege.Count; i++)
             {
@@ -426,13 +389,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 g.DrawRectangle(Pens.Gray, x + 2, y + 3, kasten, kasten);
                 using (Brush b = new SolidBrush(ForeColor)) g.DrawString(eintraege[i].Item1, f, b, x + kasten + 6, y + 2);
             }
-            switch (leg.Docking)
-            {
-                case Docking.Top: return Rectangle.FromLTRB(r.Left, lr.Bottom + 4, r.Right, r.Bottom);
-                case Docking.Left: return Rectangle.FromLTRB(lr.Right + 4, r.Top, r.Right, r.Bottom);
-                case Docking.Right: return Rectangle.FromLTRB(r.Left, r.Top, lr.Left - 4, r.Bottom);
-                default: return Rectangle.FromLTRB(r.Left, r.Top, r.Right, lr.Top - 4);
-            }
+            return Rectangle.FromLTRB(r.Left, r.Top, r.Right, lr.Top - 4);
         }
 
         private void ZeichneTorte(Graphics g, Series s, List<Tuple<DataPoint, double, Color>> stuecke, double summe, Rectangle r)
@@ -453,9 +410,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 if (bogen >= 359.99f) pfad.AddEllipse(k); else pfad.AddPie(k.X, k.Y, k.Width, k.Height, winkel, bogen);
                 using (Brush b = new SolidBrush(t.Item3)) g.FillPath(b, pfad);
                 using (Pen p = new Pen(s.BorderColor.IsEmpty ? Color.White : s.BorderColor)) g.DrawPath(p, pfad);
-                flaechen.Add(Tuple.Create(pfad, t.Item1, s, s.Points.IndexOf(t.Item1)));
-                string text = t.Item1.Label != null ? Ersetze(t.Item1.Label, t.Item1, t.Item2, summe)
-                            : (t.Item1.IsValueShownAsLabel || s.IsValueShownAsLabel) ? t.Item2.ToString(CultureInfo.CurrentCulture) : "";
+                flaechen.Add(Tuple.Create(pfad, t.Item1));
+                string text = t.Item1.Label != null ? Ersetze(t.Item1.Label, t.Item1, t.Item2, summe) : "";
                 if (text != "")
                 {
                     SizeF sz = g.MeasureString(text, f);
@@ -501,8 +457,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     GraphicsPath pfad = new GraphicsPath();
                     pfad.AddRectangle(rc);
                     using (Brush b = new SolidBrush(p.Color.IsEmpty ? Farbe(reihen[si], si) : p.Color)) g.FillPath(b, pfad);
-                    flaechen.Add(Tuple.Create(pfad, p, reihen[si], i));
-                    string text = p.Label != null ? Ersetze(p.Label, p, v, 0) : (p.IsValueShownAsLabel || reihen[si].IsValueShownAsLabel) ? v.ToString(CultureInfo.CurrentCulture) : "";
+                    flaechen.Add(Tuple.Create(pfad, p));
+                    string text = p.Label != null ? Ersetze(p.Label, p, v, 0) : "";
                     Font f = p.Font ?? reihen[si].Font ?? Font;
                     if (text != "") { SizeF sz = g.MeasureString(text, f); g.DrawString(text, f, Brushes.Black, x + breite / 2 - sz.Width / 2, rc.Top - sz.Height); }
                     if (si == 0)

@@ -12,10 +12,7 @@ using System.Windows.Forms;
 
 namespace Microsoft.VisualBasic.PowerPacks
 {
-    public class DataRepeaterItem : Panel
-    {
-        public int ItemIndex { get; internal set; } = -1;
-    }
+    public class DataRepeaterItem : Panel { }
 
     public class DataRepeater : ContainerControl
     {
@@ -33,7 +30,6 @@ namespace Microsoft.VisualBasic.PowerPacks
         public bool AllowUserToAddItems { get; set; } = true;
         public bool AllowUserToDeleteItems { get; set; } = true;
         public bool ItemHeaderVisible { get; set; } = true;
-        public int ItemCount { get { return items.Count; } }
 
         public object DataSource
         {
@@ -48,19 +44,19 @@ namespace Microsoft.VisualBasic.PowerPacks
             items.Clear();
             IEnumerable liste = dataSource is IListSource ls ? ls.GetList() : dataSource as IEnumerable;
             if (liste != null)
-                foreach (object daten in liste) items.Add(Kopie(daten, items.Count));
+                foreach (object daten in liste) items.Add(Kopie(daten));
             AutoScrollPosition = Point.Empty;
             AutoScrollMinSize = new Size(0, items.Count * ItemTemplate.Height);
             foreach (DataRepeaterItem it in items) Controls.Add(it);
             ResumeLayout(true);
         }
 
-        private DataRepeaterItem Kopie(object daten, int index)
+        private DataRepeaterItem Kopie(object daten)
         {
             DataRepeaterItem t = ItemTemplate;
             DataRepeaterItem it = new DataRepeaterItem
             {
-                ItemIndex = index, Size = t.Size, BackColor = t.BackColor, ForeColor = t.ForeColor, Font = t.Font,
+                Size = t.Size, BackColor = t.BackColor, ForeColor = t.ForeColor, Font = t.Font,
                 BorderStyle = BorderStyle.FixedSingle, Padding = t.Padding
             };
             foreach (Control vorlage in t.Controls)

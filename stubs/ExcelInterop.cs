@@ -12,7 +12,6 @@ namespace Microsoft.Office.Interop.Excel
     public class Application
     {
         public Workbooks Workbooks { get; } = new Workbooks();
-        public bool Visible { get; set; }
         public bool DisplayAlerts { get; set; }
         public void Quit() { Workbooks.Clear(); }
     }
@@ -24,24 +23,19 @@ namespace Microsoft.Office.Interop.Excel
 
     public class Workbook
     {
-        public Workbook() { Worksheets.Add(); }
-        public Sheets Worksheets { get; } = new Sheets();
-        public Worksheet ActiveSheet { get { return Worksheets[1]; } }
+        public Worksheet ActiveSheet { get; } = new Worksheet();
 
-        /// <summary>Writes every sheet's cells; the further Excel parameters are accepted and ignored.</summary>
+        /// <summary>Writes the sheet's cells; the further Excel parameters are accepted and ignored.</summary>
         public void SaveAs(object filename, params object[] ignoriert)
         {
             XNamespace ss = "urn:schemas-microsoft-com:office:spreadsheet";
             XElement mappe = new XElement(ss + "Workbook", new XAttribute("xmlns", ss.NamespaceName), new XAttribute(XNamespace.Xmlns + "ss", ss.NamespaceName),
                 new XElement(ss + "Styles", new XElement(ss + "Style", new XAttribute(ss + "ID", "d"), new XElement(ss + "NumberFormat", new XAttribute(ss + "Format", "General Date")))));
-            foreach (Worksheet ws in Worksheets.Liste)
-            {
-                var zeilen = ws.Cells.Zellen.GroupBy(z => z.Key.Item1).OrderBy(g => g.Key);
-                mappe.Add(new XElement(ss + "Worksheet", new XAttribute(ss + "Name", ws.Name),
-                    new XElement(ss + "Table", zeilen.Select(g => new XElement(ss + "Row", new XAttribute(ss + "Index", g.Key),
-                        g.OrderBy(z => z.Key.Item2).Select(z => new XElement(ss + "Cell", new XAttribute(ss + "Index", z.Key.Item2), z.Value.Value2 is DateTime ? new XAttribute(ss + "StyleID", "d") : null,
-                            new XElement(ss + "Data", new XAttribute(ss + "Type", Typ(z.Value.Value2)), Text(z.Value.Value2)))))))));
-            }
+            var zeilen = ActiveSheet.Cells.Zellen.GroupBy(z => z.Key.Item1).OrderBy(g => g.Key);
+            mappe.Add(new XElement(ss + "Worksheet", new XAttribute(ss + "Name", "Tabelle1"),
+                new XElement(ss + "Table", zeilen.Select(g => new XElement(ss + "Row", new XAttribute(ss + "Index", g.Key),
+                    g.OrderBy(z => z.Key.Item2).Select(z => new XElement(ss + "Cell", new XAttribute(ss + "Index", z.Key.Item2), z.Value.Value2 is DateTime ? new XAttribute(ss + "StyleID", "d") : null,
+                        new XElement(ss + "Data", new XAttribute(ss + "Type", Typ(z.Value.Value2)), Text(z.Value.Value2)))))))));
             new XDocument(new XProcessingInstruction("mso-application", "progid=\"Excel.Sheet\""), mappe).Save(Convert.ToString(filename));
         }
 
@@ -51,27 +45,16 @@ namespace Microsoft.Office.Interop.Excel
         private static string Text(object v) { return v is DateTime d ? d.ToString("yyyy-MM-ddTHH:mm:ss") : Convert.ToString(v, CultureInfo.InvariantCulture); }
     }
 
-    public class Sheets
-    {
-        internal readonly List<Worksheet> Liste = new List<Worksheet>();
-        public int Count { get { return Liste.Count; } }
-        /// <summary>Sheets count from 1, as in Excel.</summary>
-        public Worksheet this[object index] { get { return index is string n ? Liste.First(w => w.Name == n) : Liste[Convert.ToInt32(index) - 1]; } }
-        public Worksheet Add() { Worksheet w = new Worksheet { Name = "Tabelle" + (Liste.Count + 1) }; Liste.Add(w); return w; }
-    }
-
     public class Worksheet
     {
-        public string Name { get; set; }
         public Range Cells { get; } = new Range();
     }
 
-    /// <summary>The sheet's cells: Cells[row, column] (from 1) is one cell, with Value2 (or Value).</summary>
+    /// <summary>The sheet's cells: Cells[row, column] (from 1) is one cell, with Value2.</summary>
     public class Range
     {
         internal readonly Dictionary<Tuple<int, int>, Range> Zellen = new Dictionary<Tuple<int, int>, Range>();
         public object Value2 { get; set; }
-        public object Value { get { return Value2; } set { Value2 = value; } }
 
         public Range this[object row, object column]
         {

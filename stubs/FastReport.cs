@@ -52,21 +52,11 @@ namespace FastReport
             text = null;
         }
 
-        public object GetParameterValue(string name)
-        {
-            return parameter.FirstOrDefault(p => p.Key == name).Value;
-        }
-
         public void RegisterData(DataTable data, string name) { Dictionary.RegisterData(data, name, true); text = null; }
-        public void RegisterData(DataSet data, string name)
-        {
-            foreach (DataTable t in data.Tables) Dictionary.RegisterData(t, name + "." + t.TableName, true);
-            text = null;
-        }
         public void RegisterData(IEnumerable data, string name) { Dictionary.RegisterData(data, name, true); text = null; }
 
         /// <summary>Builds the output text; returns false when no template was loaded.</summary>
-        public bool Prepare()
+        private bool Prepare()
         {
             if (FileName == null) return false;
             StringBuilder sb = new StringBuilder();
@@ -208,7 +198,6 @@ namespace FastReport
     public class EnvironmentSettings : Component
     {
         public EnvironmentSettings() { }
-        public EnvironmentSettings(IContainer container) { container?.Add(this); }
         public Design.DesignerSettings DesignerSettings { get; set; }
         public Export.Email.EmailSettings EmailSettings { get; set; }
         public PreviewSettings PreviewSettings { get; set; }
@@ -227,8 +216,7 @@ namespace FastReport
     [Flags]
     public enum PreviewButtons
     {
-        None = 0, Print = 1, Open = 2, Save = 4, Email = 8, Find = 16, Zoom = 32, Outline = 64,
-        PageSetup = 128, Edit = 256, Watermark = 512, Navigator = 1024, Close = 2048
+        Print = 1, Open = 2, Save = 4, Zoom = 8, PageSetup = 16, Navigator = 32, Close = 64
     }
 
     public class ReportSettings
@@ -277,5 +265,5 @@ namespace FastReport.Export.Email
 
 namespace FastReport.Utils
 {
-    public enum UIStyle { VisualStudio2005, Office2003, Office2007Blue, Office2013, VisualStudio2012Light }
+    public enum UIStyle { Office2013 }
 }

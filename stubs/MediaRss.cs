@@ -17,13 +17,11 @@ namespace MediaRss
     public class MediaContent
     {
         public Uri Url { get; set; }
-        public string Type { get; set; }
-        public string Medium { get; set; }
     }
 
     public class MediaRssItem : SyndicationItem
     {
-        public const string MediaNamespace = "http://search.yahoo.com/mrss/";
+        private const string MediaNamespace = "http://search.yahoo.com/mrss/";
         private List<MediaContent> contentNodes;
 
         /// <summary>The media:content elements of the item, in document order.</summary>
@@ -43,7 +41,7 @@ namespace MediaRss
                     {
                         string url = (string)c.Attribute("url");
                         if (url != null)
-                            contentNodes.Add(new MediaContent { Url = new Uri(url, UriKind.RelativeOrAbsolute), Type = (string)c.Attribute("type"), Medium = (string)c.Attribute("medium") });
+                            contentNodes.Add(new MediaContent { Url = new Uri(url, UriKind.RelativeOrAbsolute) });
                     }
                 }
                 return contentNodes;

@@ -21,7 +21,6 @@ namespace Mowog
 
         private Form form;
 
-        public PersistWindowComponent() { }
         public PersistWindowComponent(IContainer container) { container?.Add(this); }
 
         public PersistMethods PersistMethod { get; set; }

@@ -58,8 +58,7 @@ namespace System.Data.SqlServerCe
         public override void ChangeDatabase(string databaseName) { throw new NotSupportedException(); }
         public new SqlCeTransaction BeginTransaction() { return (SqlCeTransaction)BeginDbTransaction(IsolationLevel.Unspecified); }
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return new SqlCeTransaction(this, Inner.BeginTransaction()); }
-        public new SqlCeCommand CreateCommand() { return new SqlCeCommand(null, this); }
-        protected override DbCommand CreateDbCommand() { return CreateCommand(); }
+        protected override DbCommand CreateDbCommand() { return new SqlCeCommand(null, this); }
         protected override void Dispose(bool disposing) { if (disposing) Close(); base.Dispose(disposing); }
     }
 
@@ -80,7 +79,6 @@ namespace System.Data.SqlServerCe
         readonly SQLiteCommand parameterHolder = new SQLiteCommand();
 
         public SqlCeCommand() { }
-        public SqlCeCommand(string commandText) { CommandText = commandText; }
         public SqlCeCommand(string commandText, SqlCeConnection connection) { CommandText = commandText; Connection = connection; }
 
         public override string CommandText { get; set; }
@@ -141,8 +139,6 @@ namespace System.Data.SqlServerCe
             }
             catch (SQLiteException ex) { throw new SqlCeException(ex.Message, ex); }
         }
-
-        public new SqlCeDataReader ExecuteReader() { return (SqlCeDataReader)ExecuteDbDataReader(CommandBehavior.Default); }
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
@@ -229,10 +225,7 @@ namespace System.Data.SqlServerCe
 
     public sealed class SqlCeDataAdapter : DbDataAdapter
     {
-        public SqlCeDataAdapter() { }
         public SqlCeDataAdapter(SqlCeCommand selectCommand) { SelectCommand = selectCommand; }
-        public SqlCeDataAdapter(string selectCommandText, SqlCeConnection connection) { SelectCommand = new SqlCeCommand(selectCommandText, connection); }
-        public new SqlCeCommand SelectCommand { get => (SqlCeCommand)base.SelectCommand; set => base.SelectCommand = value; }
     }
 
     /// <summary>Maintenance of a database file; Compact rewrites it without unused space (VACUUM).</summary>
@@ -280,7 +273,7 @@ namespace System.Data.SqlServerCe
         public void Dispose() { }
     }
 
-    public enum RepairOption { DeleteCorruptedRows, RecoverCorruptedRows, RecoverAllOrFail, RecoverAllPossibleRows }
+    public enum RepairOption { RecoverCorruptedRows }
 
     /// <summary>Turns the T-SQL forms of SQL Server Compact that the program sends into SQLite.</summary>
     static class SqlCeDialekt

@@ -8,18 +8,13 @@ namespace UIComponent
     /// <summary>With AllowNull, a date on or before 1 Jan 1900 (the program's empty date) shows blank.</summary>
     public class DateTimePicker : System.Windows.Forms.DateTimePicker
     {
-        public static readonly DateTime NullDatum = new DateTime(1900, 1, 1);
+        private static readonly DateTime NullDatum = new DateTime(1900, 1, 1);
         private bool allowNull = true;
         private DateTimePickerFormat format = DateTimePickerFormat.Long;
-        private string customFormat;
 
         public bool AllowNull { get { return allowNull; } set { allowNull = value; Anzeigen(); } }
 
-        public bool IsNull { get { return Value.Date <= NullDatum; } }
-
         public new DateTimePickerFormat Format { get { return format; } set { format = value; Anzeigen(); } }
-
-        public new string CustomFormat { get { return customFormat; } set { customFormat = value; Anzeigen(); } }
 
         protected override void OnValueChanged(EventArgs eventargs)
         {
@@ -29,14 +24,14 @@ namespace UIComponent
 
         private void Anzeigen()
         {
-            if (allowNull && IsNull)
+            if (allowNull && Value.Date <= NullDatum)
             {
                 base.CustomFormat = " ";
                 base.Format = DateTimePickerFormat.Custom;
             }
             else
             {
-                base.CustomFormat = customFormat;
+                base.CustomFormat = null;
                 base.Format = format;
             }
         }
