@@ -86,7 +86,8 @@ public class Prüfablauf
         // can be one character longer than that limit.
         Pruefung_Name = p.Pruefung_Name + Localization.getString("copy_from") is { Length: var length } && length > Forms.PrüfabläufeForm.MaxTestNameLength ? p.Pruefung_Name : Localization.getString("copy_from") + " " + p.Pruefung_Name;
 
-        // Pruefung_Ablauf2 is not copied, so the copy starts without the VDE701/VDE702 bits.
+        // Pruefung_Ablauf2 is not copied, so the copy starts without the VDE701/VDE702 bits; the
+        // VDE701702 and the other defaults set below are OR-ed onto the copied mask.
         Pruefung_Ablauf = p.Pruefung_Ablauf;
         Ungueltig = false;
         Pruefung_SK = p.Pruefung_SK;
@@ -95,6 +96,10 @@ public class Prüfablauf
         Fest = false;
         Grenzwerte_Index = null;
         Individuell = false;
+        VDE701702 = true;
+        SK1 = true;
+        Sicht = true;
+        Anschluss = true;
     }
     public Prüfablauf(System.Data.DataRow row)
     {
