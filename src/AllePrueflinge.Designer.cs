@@ -25,7 +25,6 @@ namespace TelreNor
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripButton2 = new System.Windows.Forms.ToolStripButton();
             this.toolStripButton3 = new System.Windows.Forms.ToolStripButton();
-            this.toolStripButton1 = new System.Windows.Forms.ToolStripButton();
             this.spaltenToolStripButton = new System.Windows.Forms.ToolStripButton();
             this.dataGridView1 = new Zuby.ADGV.AdvancedDataGridView();
             this.Kunde = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -69,8 +68,7 @@ namespace TelreNor
             this.toolStripSeparator1,
             this.toolStripButton2,
             this.toolStripButton3,
-            this.spaltenToolStripButton,
-            this.toolStripButton1});
+            this.spaltenToolStripButton});
             this.toolStrip1.Location = new System.Drawing.Point(0, 0);
             this.toolStrip1.Name = "toolStrip1";
             this.toolStrip1.Size = new System.Drawing.Size(784, 25);
@@ -131,13 +129,6 @@ namespace TelreNor
             this.spaltenToolStripButton.Size = new System.Drawing.Size(90, 22);
             this.spaltenToolStripButton.Text = "Spalten wählen...";
             this.spaltenToolStripButton.Click += new System.EventHandler(this.spaltenToolStripButton_Click);
-            // 
-            // toolStripButton1
-            // 
-            this.toolStripButton1.Name = "toolStripButton1";
-            this.toolStripButton1.Size = new System.Drawing.Size(23, 22);
-            this.toolStripButton1.Visible = false;
-            this.toolStripButton1.Click += new System.EventHandler(this.toolStripButton1_Click);
             // 
             // dataGridView1
             // 
@@ -313,7 +304,6 @@ namespace TelreNor
         private System.Windows.Forms.ToolStripMenuItem filterEditierenToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem filterLöschenToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripButton toolStripButton1;
         private System.Windows.Forms.ToolStripButton toolStripButton2;
         private System.Windows.Forms.ToolStripButton toolStripButton3;
         private System.Windows.Forms.ToolStripButton spaltenToolStripButton;
