@@ -384,8 +384,7 @@ namespace TelreNor
             foreach (TreeNode Node in KundenNode.Nodes)
             {
                 d.Progress += BILDINDEXDATENBANK;
-                // Nodes with image 4 are series, and only their children with image 1, which are
-                // devices, are cloned. The series node itself is not copied.
+                // Series (image 4) and buildings: every device (image 1) in the whole subtree is cloned, not the node itself.
                 if (Node.ImageIndex == 4 || Node.ImageIndex == BILDINDEXBUILDING) // Serie klonen
                 {
                     // erstmal die Prüflinge ändern, unter einem Gebäude auch die seiner Abteilungen

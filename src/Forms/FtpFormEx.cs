@@ -118,8 +118,7 @@ namespace TelreNor.Forms
                 // PrevPath gets the value in effect before this assignment.
                 PrevPath = _localPath;
                 _localPath = value;
-                // The trailing backslash is kept so that LocalPath + name always forms a valid
-                // child path. Many lines below rely on that plain concatenation.
+                // A directory separator is appended, so LocalPath + name always forms a child path.
                 if (!_localPath.EndsWith(Path.DirectorySeparatorChar.ToString())) { _localPath += Path.DirectorySeparatorChar; }
             }
         }
