@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TelreNor.Tests.Programm;
 
 namespace TelreNor.Tests
 {
@@ -88,11 +89,6 @@ namespace TelreNor.Tests
         static bool Sichtbar(Control c)
         {
             return (bool)typeof(Control).GetField("is_visible", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(c);
-        }
-
-        static string Meldung(Form f)
-        {
-            return (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
         }
 
         static void Bestätige()

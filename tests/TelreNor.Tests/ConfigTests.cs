@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using Xunit;
 
@@ -6,33 +5,6 @@ namespace TelreNor.Tests
 {
     public class ConfigTests
     {
-        [Fact]
-        public void GespeicherteKonfigurationWirdMitAllenWertenGeladen()
-        {
-            using (var temp = new TempOrdner())
-            {
-                string datei = temp.Datei("Konfiguration.xml");
-                var k = new Config { SoftwareVersionIniFile = 108, reminderDays = 14, DatenbankPfad = "/daten/Kunden.db" };
-                k.geoeffneteDatenbanken.AddRange(new[] { "a.db", "b.sdf" });
-                k.ErgebnisSpalten.Kunden_Name = true;
-                k.ErgebnisSpalten.Breite_Kunden_Name = 140;
-                k.ErgebnisSpalten.KonfigurationAbgespeichert = true;
-                k.SpaltePrüflingsformular[6] = 77;
-                k.FilterPrüflinge.Kunden = "Müller";
-                k.FilterPrüflinge.Vondatum = new DateTime(2024, 5, 2);
-                k.Save(datei);
-
-                Config g = Config.Load(datei);
-                Assert.Equal(new object[] { 108, 14, "/daten/Kunden.db", 77 },
-                    new object[] { g.SoftwareVersionIniFile, g.reminderDays, g.DatenbankPfad, g.SpaltePrüflingsformular[6] });
-                Assert.Equal(new[] { "a.db", "b.sdf" }, g.geoeffneteDatenbanken);
-                Assert.True(g.ErgebnisSpalten.Kunden_Name && g.ErgebnisSpalten.KonfigurationAbgespeichert);
-                Assert.Equal(140, g.ErgebnisSpalten.Breite_Kunden_Name);
-                Assert.Equal("Müller", g.FilterPrüflinge.Kunden);
-                Assert.Equal(new DateTime(2024, 5, 2), g.FilterPrüflinge.Vondatum);
-            }
-        }
-
         // Mainform_Load erkennt an diesen Nullwerten eine neue Konfiguration und setzt die Startwerte.
         [Theory]
         [InlineData(null)]

@@ -222,8 +222,9 @@ namespace TelreNor.Tests
             }
         }
 
-        // Merge twice (the first time with a backup): new customers and devices get the next free keys, devices of a
-        // customer with the same name go to that customer, results already there (same device and time) are not doubled.
+        // Merge twice (the first time with a backup; into .sdf the first time only imports, without results): new customers and
+        // devices get the next free keys, devices of a customer with the same name go to that customer, results already there
+        // (same device and time) are not doubled.
         [Theory]
         [InlineData("ziel.db", "quelle.db")]
         [InlineData("ziel.db", "quelle.sdf")]
@@ -260,7 +261,7 @@ namespace TelreNor.Tests
                             var mischen = x as ChooseDatabaseMerge;
                             if (mischen != null)
                             {
-                                Programm.Feld<RadioButton>(mischen, "radioButtonMischen").Checked = true;
+                                Programm.Feld<RadioButton>(mischen, "radioButtonMischen").Checked = mal == 1;
                                 dateiwahl = mischen.openFileDialog1;
                                 Programm.Feld<Button>(mischen, "buttonDateien").PerformClick();
                                 return DialogResult.OK;
@@ -271,6 +272,8 @@ namespace TelreNor.Tests
                             Klick(f, "mergeDatabaseToolStripMenuItem");
                             Assert.Single(d.Meldungen);
                         }
+                        if (mal == 0 && zielname.EndsWith(".sdf"))
+                            Assert.Equal(new[] { "4 5", "8 9" }, Zeilen(ziel, ERGEBNISSE));
                     }
                 }
                 Assert.Equal(new[] { "3 O'Neil GmbH", "7 Elektro Müller" }, Zeilen(sicherung, KUNDEN));

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using TelreNor.Data;
 using TelreNor.Forms;
 using Xunit;
+using static TelreNor.Tests.Programm;
 
 namespace TelreNor.Tests
 {
@@ -41,24 +42,6 @@ namespace TelreNor.Tests
             typeof(Mainform).GetProperty("PrüfablaufFestDatenbank").SetValue(null,
                 Path.Combine(Ausgabe, Konstanten.DB_PRUEFABLAUF_FEST));
             return Programm.Hauptfenster(datei);
-        }
-
-        static void Klick(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
-        static T Feld<T>(object form, string name) { return Programm.Feld<T>(form, name); }
-
-        static string Meldung(Form f)
-        {
-            return (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
-        }
-
-        static string[] Zeilen(Mainform h, string sql)
-        {
-            return new AbstraktDatenbank(h.GewählteDatenbank.Datei).Query(sql).Rows.Cast<DataRow>()
-                .Select(r => string.Join("|", r.ItemArray.Select(Convert.ToString))).ToArray();
         }
 
         static void Wähle(DataGridView grid, int zeile)

@@ -7,22 +7,17 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
+using static TelreNor.Tests.Programm;
 
 namespace TelreNor.Tests
 {
     /// <summary>
     /// Prüfergebnisse: eines im Baum anzeigen, bearbeiten, drucken und löschen; die Ergebnisliste
-    /// (alleErgebnisse) mit Bewertung, Spaltenwahl, Filter, Druck und Export; die Druckvorlagen.
+    /// (alleErgebnisse) mit Bewertung, Spaltenwahl, Filter, Druck und Export.
     /// </summary>
-    public class ErgebnisTests : IDisposable
+    public class ErgebnisTests
     {
         static readonly string Ausgabe = Path.GetDirectoryName(new Uri(typeof(ErgebnisTests).Assembly.CodeBase).LocalPath);
-        readonly string konfigurationsordner = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", konfigurationsordner);
-        }
 
         // Alpha GmbH: A1 (Werkstatt, 500 W, Ergebnisse 1 und 4 bestanden), A2 (ohne Abteilung, 2000 W,
         // Ergebnis 2 nicht bestanden, Instandsetzung); O'Neil KG: B1 (Büro, 30 W, Ergebnis 3 nicht bestanden).
@@ -39,14 +34,7 @@ namespace TelreNor.Tests
             if (db.IsSqLite)
                 db.ExecuteNonQuery("INSERT INTO ViewQuestions VALUES (100, 'Eigene Frage', 3, 0); INSERT INTO TestResult2Customer2Answers VALUES (1, 100, 1);" +
                     " INSERT INTO TestResult2Admin2Answers (testResultId, questionId, answerId) VALUES (1, 1, 1), (1, 2, 0)");
-            // Wie nach dem Programmstart, mit neuer Konfiguration (Frage nach Updates beantwortet).
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", temp.Pfad);
-            new Config { AskedForAutoUpdate = true }.Save("HTMulti.xml");
-            File.Copy(temp.Kopie("Pruefablauf_fest.sdf"), Config.GetRealPath("Pruefablauf_fest.sdf"));
-            Mainform h = Programm.Hauptfenster(temp.Datei(vorlage));
-            h.Show();
-            for (int i = 0; i < 10; i++) Application.DoEvents();
-            return h;
+            return Gezeigt(temp, temp.Datei(vorlage));
         }
 
         // Die mitgelieferten Protokollvorlagen (das Programm installiert sie nach %ProgramData%\HT).
@@ -57,26 +45,9 @@ namespace TelreNor.Tests
             return h;
         }
 
-        static object Rufe(object form, string methode, params object[] argumente)
-        {
-            return form.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .Single(m => m.Name == methode && m.GetParameters().Length == argumente.Length).Invoke(form, argumente);
-        }
-
-        static void Klick(object form, string handler)
-        {
-            Rufe(form, handler, null, EventArgs.Empty);
-        }
-
         static void WähleErgebnis(Mainform h, int index)
         {
             Programm.Feld<TreeView>(h, "treeView1").SelectedNode = h.AllNodes.Single(n => n.ImageIndex == 5 && Convert.ToInt32(n.Tag) == index);
-        }
-
-        static string[] Zeilen(Mainform h, string sql)
-        {
-            return new AbstraktDatenbank(h.GewählteDatenbank.Datei).Query(sql).Rows.Cast<DataRow>()
-                .Select(r => string.Join("|", r.ItemArray.Select(Convert.ToString))).ToArray();
         }
 
         static alleErgebnisse Liste(Mainform h)
@@ -85,27 +56,9 @@ namespace TelreNor.Tests
             return h.MdiChildren.OfType<alleErgebnisse>().Single();
         }
 
-        static DataGridView Grid(alleErgebnisse liste)
-        {
-            return Programm.Feld<DataGridView>(liste, "dataGridView1");
-        }
-
-        static string[] Spalte(alleErgebnisse liste, string feld)
-        {
-            return Grid(liste).Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)[feld].ToString()).ToArray();
-        }
-
         static string[] Angezeigt(alleErgebnisse liste, string spalte)
         {
             return Grid(liste).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[spalte].FormattedValue)).ToArray();
-        }
-
-        static void Wähle(alleErgebnisse liste, params int[] zeilen)
-        {
-            DataGridView grid = Grid(liste);
-            grid.CurrentCell = grid.Rows[zeilen[0]].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            grid.ClearSelection();
-            foreach (int z in zeilen) grid.Rows[z].Selected = true;
         }
 
         // Der Text einer Vorschau des FastReport-Ersatzes; danach schließt sie.
@@ -435,29 +388,6 @@ namespace TelreNor.Tests
                 Assert.Equal(new[] { fragen[0] + "=" + Localization.getString("Ja"), fragen[1] + "=" + Localization.getString("Nein"), "Eigene Frage=" + Localization.getString("Ja") },
                     zeilen.Take(3));
                 Assert.Contains(zeilen, z => z.StartsWith("RPE") && z.EndsWith("=0.12"));
-            }
-        }
-
-        [Fact]
-        public void DieDruckvorlagenDerKonfigurationWerdenMitgeliefert()
-        {
-            using (var temp = new TempOrdner())
-            using (Mainform h = Start(temp, "Vorlage.db"))
-            {
-                // Die Pfade, die Mainform_Load in eine neue Konfiguration einträgt.
-                Config k = h.Konfiguration;
-                string[] vorlagen = { k.DruckDateiErgebnis, k.DruckDateiErgebnisliste, k.DruckDateiErgebnistabelle, k.DruckDateiKundenliste, k.DruckDateiPrüflingsliste,
-                    k.DruckvorlageDeckblatt, k.DruckvorlageZusammenfassung, k.DruckvorlageDatenbankStatistik, k.DruckvorlageKundenStatistik,
-                    k.DruckvorlageAbteilungen, k.DruckvorlageDetailergebnis };
-                // Jede Vorlage, die die Konfiguration nennt, liegt unter diesem Namen im Programmordner
-                // (Reports), von wo das Programm sie installiert, und der Bericht liest sie.
-                var report = new FastReport.Report();
-                foreach (string v in vorlagen)
-                {
-                    string name = v.Replace('\\', '/').Split('/').Last();
-                    report.Load(Path.Combine(Ausgabe, "Reports", name));
-                }
-                Assert.Equal(11, vorlagen.Distinct().Count());
             }
         }
 

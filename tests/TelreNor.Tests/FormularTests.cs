@@ -9,7 +9,8 @@ namespace TelreNor.Tests
 {
     /// <summary>
     /// Die Formulare, die ohne Hauptfenster entstehen, zeigen die Texte und Bilder ihrer .resx
-    /// (FtpFormEx, ChooseQuestionsForm, Prüflingseingabe und ShowThresholdsForm brauchen das Hauptfenster).
+    /// (FtpFormEx, ChooseQuestionsForm, Prüflingseingabe und ShowThresholdsForm brauchen das Hauptfenster);
+    /// die Texte der Drucke gibt es deutsch und englisch.
     /// </summary>
     public class FormularTests
     {
@@ -53,6 +54,20 @@ namespace TelreNor.Tests
                     Assert.All(bilder, p => Assert.NotNull(p.Image));
                 }
             }
+        }
+
+        // Alle Schlüssel, die die Drucke (AllePrueflinge, Mainform.8, alleErgebnisse) übersetzen lassen.
+        static readonly string[] DruckSchluessel = {
+            "strDeviceList", "strCustomer", "strDesignation", "strManufacturer", "strDepartement", "strTest", "strNextTest",
+            "strId", "Page", "TestProtocolForElectricalDevices", "strDevice", "strSerialNumber", "strTestDate",
+            "strTestSequence", "strResult", "strAuditor", "strPlaceDate", "strSiganture", "strRemark", "strOrdernumber",
+            "strTestDevice", "strProtectionClass", "strTestPassed" };
+
+        [Fact]
+        public void JederDrucktextHatEinenDeutschenUndEinenEnglischenText()
+        {
+            PrintLocalization deutsch = new PrintLocalization(0), englisch = new PrintLocalization(1);
+            Assert.Empty(DruckSchluessel.Where(s => deutsch.getString(s) == s || s != "strId" && englisch.getString(s) == deutsch.getString(s)));
         }
     }
 }

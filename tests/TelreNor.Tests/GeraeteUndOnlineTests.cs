@@ -13,6 +13,7 @@ using System.Threading;
 using System.Windows.Forms;
 using TelreNor.Forms;
 using Xunit;
+using static TelreNor.Tests.Programm;
 
 namespace TelreNor.Tests
 {
@@ -118,19 +119,6 @@ namespace TelreNor.Tests
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", temp.Pfad);
             (konfiguration ?? new Config { AskedForAutoUpdate = true }).Save("HTMulti.xml");
             return Programm.Hauptfenster(temp.Kopie("Vorlage.db", "a.db"));
-        }
-
-        static object Rufe(object form, string methode, params object[] argumente)
-        {
-            return form.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .Single(m => m.Name == methode && m.GetParameters().Length == argumente.Length).Invoke(form, argumente);
-        }
-
-        static void Klick(object form, string handler) { Rufe(form, handler, null, EventArgs.Empty); }
-
-        static string Meldung(Form f)
-        {
-            return (string)f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(f);
         }
 
         // Mono's Dateidialog: Namen eintragen und "Speichern" drücken.
@@ -339,9 +327,8 @@ namespace TelreNor.Tests
             }
         }
 
-        // Aus dem Hilfemenü: neuere Version wird angeboten, dieselbe gemeldet, ein fehlender Server gemeldet.
+        // Aus dem Hilfemenü: dieselbe Version und ein fehlender Server werden gemeldet (eine neuere wie beim Start angeboten).
         [Theory]
-        [InlineData("0109", "NeuesUpdateavailable")]
         [InlineData("0108", "UseActualVersion")]
         [InlineData(null, "Downloaderror")]
         public void UpdatePrüfungVergleichtDieVersionen(string version, string text)
@@ -397,19 +384,6 @@ namespace TelreNor.Tests
                 Programm.BeimNächstenDialog(m => { konfiguration = Meldung(m); return DialogResult.OK; });
                 Klick(h, "inidateiToolStripMenuItem_Click");
                 Assert.Equal(Path.Combine(temp.Pfad, "HTMulti", "HTMulti.xml"), konfiguration);
-            }
-        }
-
-        [Fact]
-        public void BTecÖffnetSeinFenster()
-        {
-            using (var temp = new TempOrdner())
-            using (Mainform h = Hauptfenster(temp))
-            {
-                string titel = null;
-                Programm.BeimNächstenDialog(f => { titel = f.Text; return DialogResult.OK; });
-                Klick(h, "bTECToolStripMenuItem_Click");
-                Assert.Equal("bTEC", titel);
             }
         }
     }

@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static TelreNor.Tests.Programm;
 
 namespace TelreNor.Tests
 {
@@ -13,15 +14,8 @@ namespace TelreNor.Tests
     /// Kundenliste (Kundenformular) und Prüflingsliste (AllePrueflinge), geöffnet über Ansicht >
     /// Kunden / Prüflinge des Hauptfensters.
     /// </summary>
-    public class ListenTests : IDisposable
+    public class ListenTests
     {
-        readonly string konfigurationsordner = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
-
-        public void Dispose()
-        {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", konfigurationsordner);
-        }
-
         // Zwei Kunden, drei Prüflinge: A1 (zuletzt bestanden), A2 (erst bestanden, dann nicht, außer
         // Betrieb), B1 (nie geprüft).
         static Mainform MitDaten(TempOrdner temp, string vorlage)
@@ -35,27 +29,7 @@ namespace TelreNor.Tests
                 "('B1', 2, 'Monitor', NULL, 24, 30, 2, '2098-01-01 00:00:00', 0)");
             db.ExecuteNonQuery("INSERT INTO Ergebnisse (Ergebnisse_Geraete_Index, Ergebnisse_Datum, Ergebnisse_Pruefablauf_Ok) VALUES " +
                 "(1, '2026-06-01 10:00:00', 0), (2, '2025-07-01 10:00:00', 0), (2, '2025-12-01 10:00:00', 1)");
-            // Sichtbar wie nach dem Programmstart (MDI-Fenster laden erst dann), mit neuer Konfiguration,
-            // in der die Frage nach automatischen Updates schon beantwortet ist.
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", temp.Pfad);
-            new Config { AskedForAutoUpdate = true }.Save("HTMulti.xml");
-            // Die festen Prüfabläufe, die das Programm aus seinem Ordner dorthin kopiert.
-            File.Copy(temp.Kopie("Pruefablauf_fest.sdf"), Config.GetRealPath("Pruefablauf_fest.sdf"));
-            Mainform hauptfenster = Programm.Hauptfenster(temp.Datei(vorlage));
-            hauptfenster.Show();
-            for (int i = 0; i < 10; i++) Application.DoEvents();
-            return hauptfenster;
-        }
-
-        static object Rufe(object form, string methode, params object[] argumente)
-        {
-            return form.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                .Invoke(form, argumente);
-        }
-
-        static void Klick(object form, string handler)
-        {
-            Rufe(form, handler, null, EventArgs.Empty);
+            return Gezeigt(temp, temp.Datei(vorlage));
         }
 
         static T Fenster<T>(Mainform hauptfenster, string handler) where T : Form
@@ -64,27 +38,9 @@ namespace TelreNor.Tests
             return hauptfenster.MdiChildren.OfType<T>().Single();
         }
 
-        static DataGridView Grid(Form liste)
-        {
-            return Programm.Feld<DataGridView>(liste, "dataGridView1");
-        }
-
-        static string[] Spalte(Form liste, string feld)
-        {
-            return Grid(liste).Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)[feld].ToString()).ToArray();
-        }
-
         static string[] Gewählt(Form liste, string feld)
         {
             return Grid(liste).SelectedRows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)[feld].ToString()).OrderBy(s => s).ToArray();
-        }
-
-        static void Wähle(Form liste, params int[] zeilen)
-        {
-            DataGridView grid = Grid(liste);
-            grid.CurrentCell = grid.Rows[zeilen[0]].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            grid.ClearSelection();
-            foreach (int z in zeilen) grid.Rows[z].Selected = true;
         }
 
         static string[] Sichtbar(Form liste)
@@ -92,10 +48,7 @@ namespace TelreNor.Tests
             return Grid(liste).Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Select(c => c.Name).OrderBy(s => s).ToArray();
         }
 
-        static string Wert(Mainform hauptfenster, string sql)
-        {
-            return Convert.ToString(new AbstraktDatenbank(hauptfenster.GewählteDatenbank.Datei).Query(sql).Rows[0][0]);
-        }
+        static string Wert(Mainform hauptfenster, string sql) { return Zeilen(hauptfenster, sql)[0]; }
 
         [Theory]
         [InlineData("Vorlage.db")]
@@ -381,10 +334,12 @@ namespace TelreNor.Tests
                 F("B1", f => { f.Prüfintervallfilterart = 1; f.Prüfintervall = 24; return f; }),
                 // Ein Apostroph im Wert, und nichts passt: leere Liste.
                 F("", f => { f.Prüflingsfilterart = 5; f.Prüfling = "O'Brien"; return f; }),
+                // Außer Betrieb filtert nur in SQLite-Datenbanken (erwartet: .db|.sdf).
+                F("A2|A1 A2 B1", f => { f.OutofOrderfilterart = FilterKonstanten.OUTOFORDERISOUTOFORDER; return f; }),
             };
             foreach (string vorlage in new[] { "Vorlage.db", "Vorlage.sdf" })
                 foreach (var fall in fälle)
-                    yield return new object[] { vorlage, fall.Item2, fall.Item1 };
+                    yield return new object[] { vorlage, fall.Item2, vorlage.EndsWith(".db") ? fall.Item1.Split('|')[0] : fall.Item1.Split('|').Last() };
         }
 
         [Theory]
@@ -395,20 +350,6 @@ namespace TelreNor.Tests
             using (Mainform hauptfenster = MitDaten(temp, vorlage))
             {
                 hauptfenster.Konfiguration.FilterPrüflinge = filter(hauptfenster.Konfiguration.FilterPrüflinge);
-                AllePrueflinge liste = Fenster<AllePrueflinge>(hauptfenster, "prüflingeToolStripMenuItem_Click");
-                Assert.Equal(erwartet, string.Join(" ", Spalte(liste, "Geraete_ID")));
-            }
-        }
-
-        [Theory]
-        [InlineData("Vorlage.db", "A2")]
-        [InlineData("Vorlage.sdf", "A1 A2 B1")]
-        public void AußerBetriebFiltertNurInSqLiteDatenbanken(string vorlage, string erwartet)
-        {
-            using (var temp = new TempOrdner())
-            using (Mainform hauptfenster = MitDaten(temp, vorlage))
-            {
-                hauptfenster.Konfiguration.FilterPrüflinge.OutofOrderfilterart = FilterKonstanten.OUTOFORDERISOUTOFORDER;
                 AllePrueflinge liste = Fenster<AllePrueflinge>(hauptfenster, "prüflingeToolStripMenuItem_Click");
                 Assert.Equal(erwartet, string.Join(" ", Spalte(liste, "Geraete_ID")));
             }

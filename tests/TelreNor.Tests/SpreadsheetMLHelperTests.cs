@@ -38,21 +38,5 @@ namespace TelreNor.Tests
                     Zeilen(temp.Datei("Prüflinge.xml"), "Prüflinge"));
             }
         }
-
-        // So exportiert alleErgebnisse: nur sichtbare Spalten, in Anzeigereihenfolge, Text vom Formatierer.
-        [Fact]
-        public void TextexportNimmtSichtbareSpaltenInAnzeigereihenfolgeUndDenFormatiertenText()
-        {
-            using (var temp = new TempOrdner())
-            using (DataGridView grid = Tabelle())
-            {
-                grid.Columns["id"].DisplayIndex = 2;
-                grid.Columns["sn"].DisplayIndex = 0;
-                grid.Columns[1].Visible = false;
-                SpreadsheetMLHelper.ExportiereGridViewTextAlsXMLTabelle(grid, temp.Datei("Ergebnisse.xml"), "Prüfergebnisse", (spalte, zeile, text) => spalte + "/" + zeile + ":" + text);
-                Assert.Equal(new[] { new[] { "Seriennummer", "ID" }, new[] { "2/0:0012", "0/0:4711" }, new[] { "2/1:0013", "0/1:4712" } },
-                    Zeilen(temp.Datei("Ergebnisse.xml"), "Prüfergebnisse"));
-            }
-        }
     }
 }

@@ -2,11 +2,11 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using TelreNor.Forms;
 using Xunit;
+using static TelreNor.Tests.Programm;
 
 namespace TelreNor.Tests
 {
@@ -57,11 +57,6 @@ namespace TelreNor.Tests
         {
             File.WriteAllText(temp.Datei(name + ".frx"), "<Report ReportInfo.Name=\"" + name + "\"><Dictionary/><ReportPage Name=\"Page1\"/></Report>");
             return temp.Datei(name + ".frx");
-        }
-
-        static object Rufe(object form, string methode, params object[] argumente)
-        {
-            return form.GetType().GetMethod(methode, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, argumente);
         }
 
         /// <summary>Öffnet per aktion einen Dialog, hält ihn fest und schließt ihn.</summary>
