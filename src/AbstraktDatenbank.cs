@@ -154,16 +154,16 @@ namespace TelreNor
         }
 
         /// <summary>First row of the result, null if there is none.</summary>
-        public DataRow QueryRow(string sql)
+        public DataRow QueryRow(string sql, params object[] werte)
         {
-            DataTable t = Query(sql);
+            DataTable t = Query(sql, werte);
             return t.Rows.Count > 0 ? t.Rows[0] : null;
         }
 
         /// <summary>First row of the result in a table named <paramref name="tabelle"/>, null if there is none.</summary>
-        public DataRow getDatarow(string sql, string tabelle)
+        public DataRow getDatarow(string sql, string tabelle, params object[] werte)
         {
-            DataTable t = Query(sql);
+            DataTable t = Query(sql, werte);
             t.TableName = tabelle;
             return t.Rows.Count > 0 ? t.Rows[0] : null;
         }
@@ -326,14 +326,14 @@ namespace TelreNor
             InsertRow(row, tabelle, string.IsNullOrEmpty(ausgenommeneSpalte) ? null : new List<string> { ausgenommeneSpalte });
         }
 
-        /// <summary>UPDATE of every column of the row that the table has, for the rows matching <paramref name="bedingung"/>.</summary>
-        public void UpDateTablewithRow(DataRow row, string tabelle, string bedingung)
+        /// <summary>UPDATE of every column of the row that the table has, for the rows matching <paramref name="bedingung"/> (its @p0, @p1, ... take <paramref name="bedingungsWerte"/>).</summary>
+        public void UpDateTablewithRow(DataRow row, string tabelle, string bedingung, params object[] bedingungsWerte)
         {
             using (DbConnection c = Oeffnen())
             {
                 HashSet<string> spalten = Spalten(c, tabelle);
                 var zuweisungen = new List<string>();
-                var werte = new List<object>();
+                var werte = new List<object>(bedingungsWerte);
                 foreach (DataColumn col in row.Table.Columns)
                 {
                     if (!spalten.Contains(col.ColumnName)) continue;

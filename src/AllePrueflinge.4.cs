@@ -92,9 +92,10 @@ namespace TelreNor
         /// Devices joined with their customer and their latest result (by date, then index), as
         /// the PrüflingeUndKunde table: MaxvonErgebnisse_Datum is the date of the last test and
         /// LetzterWertvonErgebnisse_Pruefablauf_Ok its result (0 = passed, NULL = never tested).
-        /// The WHERE part comes from Konfiguration.FilterPrüflinge.
+        /// The WHERE part comes from Konfiguration.FilterPrüflinge, its values go into werte; without
+        /// werte (the print, which reads the grid's own rows) the filter is left out.
         /// </summary>
-        public string BildeSqlString()
+        public string BildeSqlString(List<object> werte = null)
         {
             string letztesErgebnis =
                 "(SELECT MAX(E2.Ergebnisse_Index) FROM Ergebnisse E2 WHERE E2.Ergebnisse_Geraete_Index = Geraete.Geraete_Index" +
@@ -104,42 +105,42 @@ namespace TelreNor
                    " Ergebnisse.Ergebnisse_Pruefablauf_Ok AS LetzterWertvonErgebnisse_Pruefablauf_Ok" +
                    " FROM Geraete INNER JOIN Kunden ON Geraete.Geraete_Kunden_Index = Kunden.Kunden_Index" +
                    " LEFT OUTER JOIN Ergebnisse ON Ergebnisse.Ergebnisse_Index = " + letztesErgebnis +
-                   BildeFilter(MyMainform.Konfiguration.FilterPrüflinge) +
+                   (werte == null ? "" : BildeFilter(MyMainform.Konfiguration.FilterPrüflinge, werte)) +
                    " ORDER BY Kunden.Kunden_Name, Geraete.Geraete_ID";
         }
 
         /// <summary>
         /// The WHERE part of the device filter, in the order of the filter dialog.
         /// </summary>
-        internal string BildeFilter(TPrüflingsfilter f)
+        internal string BildeFilter(TPrüflingsfilter f, List<object> werte)
         {
-            var w = new FilterSql(IstSqLite);
+            var w = new FilterSql(IstSqLite, werte);
             w.Add(FilterKonstanten.KeineVerknuepfung, w.Datum("Geraete.Geraete_Datum_Naechste_Pruefung", f.Datumsfilterart, f.Vondatum, f.Bisdatum, f.Datumsfrequenz, f.Datumsfrequenzeinheit, true));
-            w.Add(f.Kundenfilterlogik, FilterSql.Text("Kunden.Kunden_Name", f.Kundenfilterart, f.Kunden));
-            w.Add(f.Abteilungsfilterlogik, FilterSql.Text("Geraete.Geraete_Abteilung", f.Abteilungsfilterart, f.Abteilung));
-            w.Add(f.Prüflingslogik, FilterSql.Text("Geraete.Geraete_Bezeichnung", f.Prüflingsfilterart, f.Prüfling));
-            w.Add(f.IDfilterlogik, FilterSql.Text("Geraete.Geraete_ID", f.IDfilterart, f.IDFilter));
+            w.Add(f.Kundenfilterlogik, w.Text("Kunden.Kunden_Name", f.Kundenfilterart, f.Kunden));
+            w.Add(f.Abteilungsfilterlogik, w.Text("Geraete.Geraete_Abteilung", f.Abteilungsfilterart, f.Abteilung));
+            w.Add(f.Prüflingslogik, w.Text("Geraete.Geraete_Bezeichnung", f.Prüflingsfilterart, f.Prüfling));
+            w.Add(f.IDfilterlogik, w.Text("Geraete.Geraete_ID", f.IDfilterart, f.IDFilter));
             if (f.Ergebnisfilterart != 0)
                 w.Add(f.Ergebnisfilterlogik, FilterSql.Ergebnis("Ergebnisse.Ergebnisse_Pruefablauf_Ok", "Ergebnisse.Ergebnisse_Index", f.ErgebnisFilter));
             w.Add(f.LastDatumfilterlogik, f.LastDatumsfilterart == FilterKonstanten.LASTDATUMSFILTER_Nie
                 ? "(Ergebnisse.Ergebnisse_Index IS NULL)"
                 : w.Datum("Ergebnisse.Ergebnisse_Datum", f.LastDatumsfilterart, f.LastVondatum, f.LastBisdatum, f.LastDatumsfrequenz, f.LastDatumsfrequenzeinheit, false));
-            w.Add(f.Seriennummerfilterlogik, FilterSql.Text("Geraete.Geraete_SN", f.Seriennummerfilterart, f.Seriennummer));
-            w.Add(f.Herstellerfilterlogik, FilterSql.Text("Geraete.Geraete_Hersteller", f.Herstellerfilterart, f.Hersteller));
-            w.Add(f.Nennleistungfilterlogik, FilterSql.Zahl("Geraete.Geraete_Nennleistung", f.Nennleistungfilterart, f.Nennleistung));
-            w.Add(f.Leitungslängefilterlogik, FilterSql.Zahl("Geraete.Geraete_Leitungslaenge", f.Leitungslängefilterart, f.Leitungslänge));
-            w.Add(f.Leitungsquerschnittfilterlogik, FilterSql.Zahl("Geraete.Geraete_Leitungsquerschnitt", f.Leitungsquerschnittfilterart, f.Leitungsquerschnitt));
-            w.Add(f.AnzahlLeiterfilterlogik, FilterSql.Zahl("Geraete.Geraete_Anz_Leiter", f.AnzahlLeiterfilterart, f.AnzahlLeiter));
-            w.Add(f.Ausgangsspannungsfilterlogik, FilterSql.Zahl("Geraete.Geraete_U_Ausgang", f.Ausgangsspannungsfilterart, f.Ausgangsspannung));
-            w.Add(f.Prüfungfilterlogik, FilterSql.Text("Geraete.Geraete_Pruefablauf_Name", f.Prüfungfilterart, f.Prüfung));
-            w.Add(f.Prüfintervallfilterlogik, FilterSql.Intervall("Geraete.Geraete_Pruefintervall", f.Prüfintervallfilterart, f.Prüfintervall));
-            w.Add(f.Bemerkungsfilterlogik, FilterSql.Text("Geraete.Geraete_Bemerkung", f.Bemerkungsfilterart, f.Bemerkung));
+            w.Add(f.Seriennummerfilterlogik, w.Text("Geraete.Geraete_SN", f.Seriennummerfilterart, f.Seriennummer));
+            w.Add(f.Herstellerfilterlogik, w.Text("Geraete.Geraete_Hersteller", f.Herstellerfilterart, f.Hersteller));
+            w.Add(f.Nennleistungfilterlogik, w.Zahl("Geraete.Geraete_Nennleistung", f.Nennleistungfilterart, f.Nennleistung));
+            w.Add(f.Leitungslängefilterlogik, w.Zahl("Geraete.Geraete_Leitungslaenge", f.Leitungslängefilterart, f.Leitungslänge));
+            w.Add(f.Leitungsquerschnittfilterlogik, w.Zahl("Geraete.Geraete_Leitungsquerschnitt", f.Leitungsquerschnittfilterart, f.Leitungsquerschnitt));
+            w.Add(f.AnzahlLeiterfilterlogik, w.Zahl("Geraete.Geraete_Anz_Leiter", f.AnzahlLeiterfilterart, f.AnzahlLeiter));
+            w.Add(f.Ausgangsspannungsfilterlogik, w.Zahl("Geraete.Geraete_U_Ausgang", f.Ausgangsspannungsfilterart, f.Ausgangsspannung));
+            w.Add(f.Prüfungfilterlogik, w.Text("Geraete.Geraete_Pruefablauf_Name", f.Prüfungfilterart, f.Prüfung));
+            w.Add(f.Prüfintervallfilterlogik, w.Intervall("Geraete.Geraete_Pruefintervall", f.Prüfintervallfilterart, f.Prüfintervall));
+            w.Add(f.Bemerkungsfilterlogik, w.Text("Geraete.Geraete_Bemerkung", f.Bemerkungsfilterart, f.Bemerkung));
             // Out of order, private property and building exist in SQLite databases only.
             if (IstSqLite)
             {
                 w.Add(f.OutofOrderfilterlogik, FilterSql.JaNein("Geraete.AusserBetrieb", f.OutofOrderfilterart));
                 w.Add(f.PrivatePropertyfilterlogik, FilterSql.JaNein("Geraete.Geraete_Private_Anschaffung", f.PrivatePropertyfilterart));
-                w.Add(f.Gebauedefilterlogik, FilterSql.Text("Geraete.Gebaeude", f.Gebauedefilterart, f.Gebauede));
+                w.Add(f.Gebauedefilterlogik, w.Text("Geraete.Gebaeude", f.Gebauedefilterart, f.Gebauede));
             }
             w.Add(f.AenderungsDatumfilterlogik, w.Datum("Geraete.Aenderungsdatum", f.AenderungsDatumfilterart, f.AenderungsDatumVondatum, f.AenderungsDatumBisdatum, f.AenderungsDatumfrequenz, f.AenderungsDatumfrequenzeinheit, false));
             return w.Where;
@@ -154,9 +155,11 @@ namespace TelreNor
             Cursor.Current = Cursors.WaitCursor;
             suche.BeendeSuchen();
             DataTable tabelle;
+            var werte = new List<object>();
             try
             {
-                tabelle = datenbank.Query(BildeSqlString());
+                string sql = BildeSqlString(werte);
+                tabelle = datenbank.Query(sql, werte.ToArray());
             }
             catch (Exception ex)
             {

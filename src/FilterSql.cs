@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
 
@@ -8,17 +9,19 @@ namespace TelreNor
     /// Builds the WHERE part of the device and result lists from the saved filters
     /// (TPrüflingsfilter, TErgebnisfilter). Each criterion is an Art (comparison, index of its
     /// combo in the filter dialogs), a value and a Logik (FilterKonstanten: none, AND, OR) that
-    /// joins it to the criteria before it. Values are written as SQL literals with quotes doubled,
-    /// as the rest of the program builds its SQL.
+    /// joins it to the criteria before it. The values go into the list given to the constructor,
+    /// the text names them @p0, @p1, ... in that order.
     /// </summary>
     public class FilterSql
     {
         private readonly StringBuilder bedingungen = new StringBuilder();
         private readonly bool sqlite;
+        private readonly List<object> werte;
 
-        public FilterSql(bool sqlite)
+        public FilterSql(bool sqlite, List<object> werte)
         {
             this.sqlite = sqlite;
+            this.werte = werte;
         }
 
         /// <summary>
@@ -47,14 +50,16 @@ namespace TelreNor
                 bedingungen.Append(bedingung);
         }
 
-        public static string Literal(string wert)
+        /// <summary>Adds a value and gives its placeholder.</summary>
+        public string Wert(object wert)
         {
-            return "'" + (wert ?? "").Replace("'", "''") + "'";
+            werte.Add(wert);
+            return "@p" + (werte.Count - 1);
         }
 
-        public string DatumLiteral(DateTime datum)
+        public string DatumWert(DateTime datum)
         {
-            return "'" + datum.ToString(sqlite ? Program.SQLiteDateFormat : Program.CEDateFormat, CultureInfo.InvariantCulture) + "'";
+            return Wert(datum.ToString(sqlite ? Program.SQLiteDateFormat : Program.CEDateFormat, CultureInfo.InvariantCulture));
         }
 
         /// <summary>
@@ -62,19 +67,19 @@ namespace TelreNor
         /// 6 does not contain, 7 ends with, 8 does not end with (the KUNDENFILTER_ codes). A
         /// negated comparison also takes the rows where the column is empty (NULL).
         /// </summary>
-        public static string Text(string spalte, int art, string wert)
+        public string Text(string spalte, int art, string wert)
         {
-            string w = (wert ?? "").Replace("'", "''");
+            string w = wert ?? "";
             switch (art)
             {
-                case 1: return "(" + spalte + " = " + Literal(wert) + ")";
-                case 2: return "(" + spalte + " <> " + Literal(wert) + " OR " + spalte + " IS NULL)";
-                case 3: return "(" + spalte + " LIKE '" + w + "%')";
-                case 4: return "(" + spalte + " NOT LIKE '" + w + "%' OR " + spalte + " IS NULL)";
-                case 5: return "(" + spalte + " LIKE '%" + w + "%')";
-                case 6: return "(" + spalte + " NOT LIKE '%" + w + "%' OR " + spalte + " IS NULL)";
-                case 7: return "(" + spalte + " LIKE '%" + w + "')";
-                case 8: return "(" + spalte + " NOT LIKE '%" + w + "' OR " + spalte + " IS NULL)";
+                case 1: return "(" + spalte + " = " + Wert(w) + ")";
+                case 2: return "(" + spalte + " <> " + Wert(w) + " OR " + spalte + " IS NULL)";
+                case 3: return "(" + spalte + " LIKE " + Wert(w + "%") + ")";
+                case 4: return "(" + spalte + " NOT LIKE " + Wert(w + "%") + " OR " + spalte + " IS NULL)";
+                case 5: return "(" + spalte + " LIKE " + Wert("%" + w + "%") + ")";
+                case 6: return "(" + spalte + " NOT LIKE " + Wert("%" + w + "%") + " OR " + spalte + " IS NULL)";
+                case 7: return "(" + spalte + " LIKE " + Wert("%" + w) + ")";
+                case 8: return "(" + spalte + " NOT LIKE " + Wert("%" + w) + " OR " + spalte + " IS NULL)";
                 default: return null;
             }
         }
@@ -83,14 +88,14 @@ namespace TelreNor
         /// Number comparison, art = 1 equal, 2 not equal, 3 less than, 4 greater than. A value that
         /// is not a number leaves the criterion out.
         /// </summary>
-        public static string Zahl(string spalte, int art, string wert)
+        public string Zahl(string spalte, int art, string wert)
         {
             double zahl;
             string w = (wert ?? "").Trim().Replace(',', '.');
             if (art < 1 || art > 4 || !double.TryParse(w, NumberStyles.Float, CultureInfo.InvariantCulture, out zahl))
                 return null;
             string[] op = { "", " = ", " <> ", " < ", " > " };
-            return "(" + spalte + op[art] + zahl.ToString(CultureInfo.InvariantCulture) + ")";
+            return "(" + spalte + op[art] + Wert(zahl) + ")";
         }
 
         /// <summary>
@@ -105,18 +110,18 @@ namespace TelreNor
             switch (art)
             {
                 case FilterKonstanten.DATUMSFILTER_VOR:
-                    return "(" + spalte + " < " + DatumLiteral(von.Date) + ")";
+                    return "(" + spalte + " < " + DatumWert(von.Date) + ")";
                 case FilterKonstanten.DATUMSFILTER_Nach:
-                    return "(" + spalte + " >= " + DatumLiteral(von.Date.AddDays(1)) + ")";
+                    return "(" + spalte + " >= " + DatumWert(von.Date.AddDays(1)) + ")";
                 case FilterKonstanten.DATUMSFILTER_Zwischen:
-                    return "(" + spalte + " >= " + DatumLiteral(von.Date) + " AND " + spalte + " < " + DatumLiteral(bis.Date.AddDays(1)) + ")";
+                    return "(" + spalte + " >= " + DatumWert(von.Date) + " AND " + spalte + " < " + DatumWert(bis.Date.AddDays(1)) + ")";
                 case FilterKonstanten.DATUMSFILTER_Innerhalb:
                     DateTime grenze = Verschiebe(heute, zukunft ? frequenz : -frequenz, einheit);
                     return zukunft
-                        ? "(" + spalte + " >= " + DatumLiteral(heute) + " AND " + spalte + " < " + DatumLiteral(grenze.AddDays(1)) + ")"
-                        : "(" + spalte + " >= " + DatumLiteral(grenze) + " AND " + spalte + " < " + DatumLiteral(heute.AddDays(1)) + ")";
+                        ? "(" + spalte + " >= " + DatumWert(heute) + " AND " + spalte + " < " + DatumWert(grenze.AddDays(1)) + ")"
+                        : "(" + spalte + " >= " + DatumWert(grenze) + " AND " + spalte + " < " + DatumWert(heute.AddDays(1)) + ")";
                 case FilterKonstanten.DATUMSFILTER_ÜBERFÄLLIG:
-                    return "(" + spalte + " < " + DatumLiteral(heute) + ")";
+                    return "(" + spalte + " < " + DatumWert(heute) + ")";
                 default:
                     return null;
             }
@@ -160,10 +165,10 @@ namespace TelreNor
         /// <summary>
         /// Test interval criterion: art 1 is, 2 is not, value in months.
         /// </summary>
-        public static string Intervall(string spalte, int art, int monate)
+        public string Intervall(string spalte, int art, int monate)
         {
-            if (art == 1) return "(" + spalte + " = " + monate + ")";
-            if (art == 2) return "(" + spalte + " <> " + monate + " OR " + spalte + " IS NULL)";
+            if (art == 1) return "(" + spalte + " = " + Wert(monate) + ")";
+            if (art == 2) return "(" + spalte + " <> " + Wert(monate) + " OR " + spalte + " IS NULL)";
             return null;
         }
     }

@@ -53,8 +53,8 @@ namespace TelreNor
         private void ZeigeFehler(AbstraktDatenbank db, int kundenIndex)
         {
             DataTable ergebnisse = db.Query("SELECT * FROM Ergebnisse INNER JOIN Geraete ON Ergebnisse.Ergebnisse_Geraete_Index = Geraete.Geraete_Index" +
-                " AND Ergebnisse.Ergebnisse_Datum >= Geraete.Geraete_Pruefdatum AND Geraete_Kunden_Index = " + kundenIndex +
-                " AND Geraete_Abteilung = " + FilterSql.Literal(abteilung) + " AND Ergebnisse_Pruefablauf_Ok <> 0");
+                " AND Ergebnisse.Ergebnisse_Datum >= Geraete.Geraete_Pruefdatum AND Geraete_Kunden_Index = @p0" +
+                " AND Geraete_Abteilung = @p1 AND Ergebnisse_Pruefablauf_Ok <> 0", kundenIndex, abteilung);
             int[] anzahl = new int[PRÜFUNGEN.Length];
             foreach (DataRow zeile in ergebnisse.Rows)
             {

@@ -426,7 +426,7 @@ namespace TelreNor
             foreach (GeoeffneteDatenbank d in Reihenfolge)
             {
                 AbstraktDatenbank db = new AbstraktDatenbank(d.Datei);
-                if (db.QueryRow("SELECT Geraete_Index FROM Geraete WHERE " + Spalte + " = '" + SqlText(Wert) + "'") != null)
+                if (db.QueryRow("SELECT Geraete_Index FROM Geraete WHERE " + Spalte + " = @p0", Wert) != null)
                 {
                     DBTools.CheckDepartments(db);
                     return;
@@ -737,7 +737,7 @@ namespace TelreNor
             GeoeffneteDatenbank Datenbank = ActiveMdiChild is AllePrueflinge && ActiveMdiChild.ContainsFocus
                 ? ((AllePrueflinge)ActiveMdiChild).Datenbank : GewählteDatenbank;
             AbstraktDatenbank datenbank = new AbstraktDatenbank(Datenbank.Datei);
-            DataRow row = datenbank.getDatarow("SELECT * FROM Geraete WHERE (Geraete_Index = " + Index + ")", "Geraete");
+            DataRow row = datenbank.getDatarow("SELECT * FROM Geraete WHERE (Geraete_Index = @p0)", "Geraete", Index);
             if (row == null)
                 return;
 
@@ -843,17 +843,17 @@ namespace TelreNor
                 row["Geraete_Pruefablauf_Index"] = Prüfungsindex;
                 row["Geraete_Pruefoptionen"] = 0;
             }
-            datenbank.UpDateTablewithRow(row, "Geraete", "Geraete_Index = " + Index);
+            datenbank.UpDateTablewithRow(row, "Geraete", "Geraete_Index = @p0", Index);
 
             if (datenbank.IsSqLite)
             {
-                datenbank.ExecuteSQL("DELETE FROM Geraete2AdminQuestions WHERE GeraeteId = " + Index);
-                datenbank.ExecuteSQL("DELETE FROM Geraete2CustomerQuestions WHERE GeraeteId = " + Index);
+                datenbank.ExecuteNonQuery("DELETE FROM Geraete2AdminQuestions WHERE GeraeteId = @p0", Index);
+                datenbank.ExecuteNonQuery("DELETE FROM Geraete2CustomerQuestions WHERE GeraeteId = @p0", Index);
                 string Tabelle = eingabeformular.sichtPruefungComboBox.SelectedIndex == 1 ? "Geraete2AdminQuestions" :
                                  eingabeformular.sichtPruefungComboBox.SelectedIndex == 2 ? "Geraete2CustomerQuestions" : null;
                 if (Tabelle != null)
                     foreach (long? question in Prüflingseingabe.ChooosenQuestions)
-                        datenbank.ExecuteSQL("INSERT INTO " + Tabelle + "(GeraeteId, QuestionId) VALUES (" + Index + ", " + question + ")");
+                        datenbank.ExecuteNonQuery("INSERT INTO " + Tabelle + "(GeraeteId, QuestionId) VALUES (@p0, @p1)", Index, question);
             }
 
             DBTools.CheckDepartments(datenbank);
@@ -908,18 +908,18 @@ namespace TelreNor
                 {
                     try
                     {
-                        string Ergebnisse = "(SELECT Ergebnisse_Index FROM Ergebnisse WHERE Ergebnisse_Geraete_Index = " + Index + ")";
-                        db.ExecuteNonQuery("DELETE FROM TestResult2Admin2Answers WHERE testResultId IN " + Ergebnisse);
-                        db.ExecuteNonQuery("DELETE FROM TestResult2Customer2Answers WHERE testResultId IN " + Ergebnisse);
-                        db.ExecuteNonQuery("DELETE FROM Geraete2AdminQuestions WHERE GeraeteId = " + Index);
-                        db.ExecuteNonQuery("DELETE FROM Geraete2CustomerQuestions WHERE GeraeteId = " + Index);
+                        string Ergebnisse = "(SELECT Ergebnisse_Index FROM Ergebnisse WHERE Ergebnisse_Geraete_Index = @p0)";
+                        db.ExecuteNonQuery("DELETE FROM TestResult2Admin2Answers WHERE testResultId IN " + Ergebnisse, Index);
+                        db.ExecuteNonQuery("DELETE FROM TestResult2Customer2Answers WHERE testResultId IN " + Ergebnisse, Index);
+                        db.ExecuteNonQuery("DELETE FROM Geraete2AdminQuestions WHERE GeraeteId = @p0", Index);
+                        db.ExecuteNonQuery("DELETE FROM Geraete2CustomerQuestions WHERE GeraeteId = @p0", Index);
                     }
                     catch (Exception)
                     {
                     }
                 }
-                db.ExecuteNonQuery("DELETE FROM Ergebnisse WHERE Ergebnisse_Geraete_Index = " + Index);
-                db.ExecuteNonQuery("DELETE FROM Geraete WHERE Geraete_Index = " + Index);
+                db.ExecuteNonQuery("DELETE FROM Ergebnisse WHERE Ergebnisse_Geraete_Index = @p0", Index);
+                db.ExecuteNonQuery("DELETE FROM Geraete WHERE Geraete_Index = @p0", Index);
             }
             if (refresh)
                 AktualisiereNachLöschen(db);
@@ -947,14 +947,14 @@ namespace TelreNor
             {
                 try
                 {
-                    db.ExecuteNonQuery("DELETE FROM TestResult2Admin2Answers WHERE testResultId = " + Ergebnisindex);
-                    db.ExecuteNonQuery("DELETE FROM TestResult2Customer2Answers WHERE testResultId = " + Ergebnisindex);
+                    db.ExecuteNonQuery("DELETE FROM TestResult2Admin2Answers WHERE testResultId = @p0", Ergebnisindex);
+                    db.ExecuteNonQuery("DELETE FROM TestResult2Customer2Answers WHERE testResultId = @p0", Ergebnisindex);
                 }
                 catch (Exception)
                 {
                 }
             }
-            db.ExecuteNonQuery("DELETE FROM Ergebnisse WHERE Ergebnisse_Index = " + Ergebnisindex);
+            db.ExecuteNonQuery("DELETE FROM Ergebnisse WHERE Ergebnisse_Index = @p0", Ergebnisindex);
             if (isErgebnisSelected() && Convert.ToInt32(treeView1.SelectedNode.Tag) == Ergebnisindex)
                 treeView1.SelectedNode.Remove();
             if (alleErgebnisse.Instance != null)
@@ -972,19 +972,19 @@ namespace TelreNor
             if (Kundenindex == -1)
                 return;
             string Gebäude = treeView1.SelectedNode != null ? GetGebäude(treeView1.SelectedNode) : "";
-            string Bedingung = "Geraete_Kunden_Index = " + Kundenindex + " AND Geraete_Abteilung = '" + SqlText(Abteilung) + "'";
-            Bedingung += " AND COALESCE(Gebaeude, '') = '" + SqlText(Gebäude) + "'";
-            LöschePrüflinge(Bedingung, Rückfrage ? "ConfirmDeleteAbteilung" : null);
+            string Bedingung = "Geraete_Kunden_Index = @p0 AND Geraete_Abteilung = @p1";
+            Bedingung += " AND COALESCE(Gebaeude, '') = @p2";
+            LöschePrüflinge(Bedingung, Rückfrage ? "ConfirmDeleteAbteilung" : null, Kundenindex, Abteilung, Gebäude);
         }
 
-        private void LöschePrüflinge(string Bedingung, string Rückfrage)
+        private void LöschePrüflinge(string Bedingung, string Rückfrage, params object[] Werte)
         {
             if (Rückfrage != null && MessageBox.Show(Localization.getString(Rückfrage), Localization.getString("BitteBestaetigen"),
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                 return;
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
             AbstraktDatenbank db = new AbstraktDatenbank(GewählteDatenbank.Datei);
-            foreach (DataRow row in db.Query("SELECT Geraete_Index FROM Geraete WHERE " + Bedingung).Rows)
+            foreach (DataRow row in db.Query("SELECT Geraete_Index FROM Geraete WHERE " + Bedingung, Werte).Rows)
                 DeletePrüflingeUndErgebnisse(false, Convert.ToInt64(row["Geraete_Index"]), false, GewählteDatenbank.Datei);
             AktualisiereNachLöschen(db);
             System.Windows.Forms.Cursor.Current = Cursors.Default;
@@ -999,10 +999,10 @@ namespace TelreNor
             if (!string.IsNullOrEmpty(NeuerName) && NeuerName != OldAbteilung)
             {
                 string Gebäude = GetGebäude(treeView1.SelectedNode);
-                string sql = "UPDATE Geraete SET Geraete_Abteilung = '" + SqlText(NeuerName) + "' WHERE Geraete_Kunden_Index = " + OldKundenId +
-                             " AND Geraete_Abteilung = '" + SqlText(OldAbteilung) + "'";
-                sql += " AND COALESCE(Gebaeude, '') = '" + SqlText(Gebäude) + "'";
-                AktuelleDatenbank.ExecuteNonQuery(sql);
+                string sql = "UPDATE Geraete SET Geraete_Abteilung = @p0 WHERE Geraete_Kunden_Index = @p1" +
+                             " AND Geraete_Abteilung = @p2";
+                sql += " AND COALESCE(Gebaeude, '') = @p3";
+                AktuelleDatenbank.ExecuteNonQuery(sql, NeuerName, OldKundenId, OldAbteilung, Gebäude);
                 DBTools.CheckDepartments(AktuelleDatenbank);
                 AktualisiereMDIChildren(false, true);
             }
@@ -1013,8 +1013,8 @@ namespace TelreNor
         {
             if (!string.IsNullOrEmpty(NeuerName) && NeuerName != OldGebäude)
             {
-                AktuelleDatenbank.ExecuteNonQuery("UPDATE Geraete SET Gebaeude = '" + SqlText(NeuerName) + "' WHERE Geraete_Kunden_Index = " + OldKundenId +
-                                                  " AND Gebaeude = '" + SqlText(OldGebäude) + "'");
+                AktuelleDatenbank.ExecuteNonQuery("UPDATE Geraete SET Gebaeude = @p0 WHERE Geraete_Kunden_Index = @p1" +
+                                                  " AND Gebaeude = @p2", NeuerName, OldKundenId, OldGebäude);
                 AktualisiereMDIChildren(false, true);
             }
             BaumNachUmbenennen();

@@ -363,7 +363,7 @@ namespace TelreNor
                 return;
             int Kundenindex = GetKundenIndexFromTreeview();
             if (Kundenindex != -1)
-                LöschePrüflinge("Geraete_Kunden_Index = " + Kundenindex + " AND Gebaeude = '" + SqlText(treeView1.SelectedNode.Text) + "'", "ConfirmDeleteBuilding");
+                LöschePrüflinge("Geraete_Kunden_Index = @p0 AND Gebaeude = @p1", "ConfirmDeleteBuilding", Kundenindex, treeView1.SelectedNode.Text);
         }
 
         private void renameBuildingToolStripMenuItem_Click(object sender, EventArgs e)

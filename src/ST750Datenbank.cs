@@ -116,7 +116,7 @@ namespace TelreNor
                     foreach (DataColumn col in g.Table.Columns)
                         if (d.Table.Columns.Contains(col.ColumnName) && col.ColumnName != "Geraete_Index")
                             d[col.ColumnName] = g[col];
-                    ziel.UpDateTablewithRow(d, "Geraete", "Geraete_Index = " + index);
+                    ziel.UpDateTablewithRow(d, "Geraete", "Geraete_Index = @p0", index);
                 }
             }
 

@@ -90,9 +90,9 @@ namespace TelreNor
 
         /// <summary>
         /// Results joined with device and customer, Ergebnisse_Pruefablauf_OkBool = 1 for a passed
-        /// result, newest first; the WHERE part from the filter.
+        /// result, newest first; the WHERE part from the filter, its values go into werte.
         /// </summary>
-        internal string BildeSqlString(bool sqlite)
+        internal string BildeSqlString(bool sqlite, List<object> werte)
         {
             return "SELECT Ergebnisse.*, Geraete.Geraete_ID, Geraete.Geraete_Bezeichnung, Geraete.Geraete_Abteilung, Geraete.Geraete_SN," +
                    " Geraete.Geraete_Hersteller, Geraete.Geraete_Nennleistung, Geraete.Geraete_Leitungslaenge, Geraete.Geraete_Leitungsquerschnitt," +
@@ -101,41 +101,41 @@ namespace TelreNor
                    " CASE WHEN Ergebnisse.Ergebnisse_Pruefablauf_Ok = 0 THEN 1 ELSE 0 END AS Ergebnisse_Pruefablauf_OkBool" +
                    " FROM Ergebnisse INNER JOIN Geraete ON Ergebnisse.Ergebnisse_Geraete_Index = Geraete.Geraete_Index" +
                    " INNER JOIN Kunden ON Geraete.Geraete_Kunden_Index = Kunden.Kunden_Index" +
-                   BildeFilter(Ergebnisfilter, sqlite) +
+                   BildeFilter(Ergebnisfilter, sqlite, werte) +
                    " ORDER BY Ergebnisse.Ergebnisse_Datum DESC, Ergebnisse.Ergebnisse_Index DESC";
         }
 
         /// <summary>
         /// The WHERE part of the result filter, in the order of FormErgebnisfilter.
         /// </summary>
-        internal static string BildeFilter(TErgebnisfilter f, bool sqlite)
+        internal static string BildeFilter(TErgebnisfilter f, bool sqlite, List<object> werte)
         {
-            var w = new FilterSql(sqlite);
+            var w = new FilterSql(sqlite, werte);
             w.Add(FilterKonstanten.KeineVerknuepfung, f.Datumsfilterart == FilterKonstanten.LASTDATUMSFILTER_Nie
                 ? "(Ergebnisse.Ergebnisse_Index IS NULL)"
                 : w.Datum("Ergebnisse.Ergebnisse_Datum", f.Datumsfilterart, f.Vondatum, f.Bisdatum, f.Datumsfrequenz, f.Datumsfrequenzeinheit, false));
-            w.Add(f.Kundenfilterlogik, FilterSql.Text("Kunden.Kunden_Name", f.Kundenfilterart, f.Kunden));
-            w.Add(f.Abteilungsfilterlogik, FilterSql.Text("Geraete.Geraete_Abteilung", f.Abteilungsfilterart, f.Abteilung));
-            w.Add(f.Prüflingslogik, FilterSql.Text("Geraete.Geraete_Bezeichnung", f.Prüflingsfilterart, f.Prüfling));
-            w.Add(f.IDfilterlogik, FilterSql.Text("Geraete.Geraete_ID", f.IDfilterart, f.IDFilter));
+            w.Add(f.Kundenfilterlogik, w.Text("Kunden.Kunden_Name", f.Kundenfilterart, f.Kunden));
+            w.Add(f.Abteilungsfilterlogik, w.Text("Geraete.Geraete_Abteilung", f.Abteilungsfilterart, f.Abteilung));
+            w.Add(f.Prüflingslogik, w.Text("Geraete.Geraete_Bezeichnung", f.Prüflingsfilterart, f.Prüfling));
+            w.Add(f.IDfilterlogik, w.Text("Geraete.Geraete_ID", f.IDfilterart, f.IDFilter));
             if (f.Ergebnisfilterart != 0)
                 w.Add(f.Ergebnisfilterlogik, FilterSql.Ergebnis("Ergebnisse.Ergebnisse_Pruefablauf_Ok", "Ergebnisse.Ergebnisse_Index", f.ErgebnisFilter));
-            w.Add(f.Seriennummerfilterlogik, FilterSql.Text("Geraete.Geraete_SN", f.Seriennummerfilterart, f.Seriennummer));
-            w.Add(f.Herstellerfilterlogik, FilterSql.Text("Geraete.Geraete_Hersteller", f.Herstellerfilterart, f.Hersteller));
-            w.Add(f.Nennleistungfilterlogik, FilterSql.Zahl("Geraete.Geraete_Nennleistung", f.Nennleistungfilterart, f.Nennleistung));
-            w.Add(f.Leitungslängefilterlogik, FilterSql.Zahl("Geraete.Geraete_Leitungslaenge", f.Leitungslängefilterart, f.Leitungslänge));
-            w.Add(f.Leitungsquerschnittfilterlogik, FilterSql.Zahl("Geraete.Geraete_Leitungsquerschnitt", f.Leitungsquerschnittfilterart, f.Leitungsquerschnitt));
-            w.Add(f.AnzahlLeiterfilterlogik, FilterSql.Zahl("Geraete.Geraete_Anz_Leiter", f.AnzahlLeiterfilterart, f.AnzahlLeiter));
-            w.Add(f.Ausgangsspannungslogik, FilterSql.Zahl("Geraete.Geraete_U_Ausgang", f.Ausgangsspannungsart, f.Ausgangsspannung));
-            w.Add(f.Prüfungfilterlogik, FilterSql.Text("Ergebnisse.Ergebnisse_Pruefablauf_Name", f.Prüfungfilterart, f.Prüfung));
-            w.Add(f.Prüfintervallfilterlogik, FilterSql.Intervall("Geraete.Geraete_Pruefintervall", f.Prüfintervallfilterart, f.Prüfintervall));
-            w.Add(f.Bemerkungsfilterlogik, FilterSql.Text("Geraete.Geraete_Bemerkung", f.Bemerkungsfilterart, f.Bemerkung));
-            w.Add(f.PrüfungsBemerkungsfilterlogik, FilterSql.Text("Ergebnisse.Ergebnisse_Bemerkung", f.PrüfungsBemerkungsfilterart, f.PrüfungsBemerkung));
-            w.Add(f.Prüferfilterlogik, FilterSql.Text("Ergebnisse.Ergebnisse_Pruefername", f.Prüferfilterart, f.Prüfer));
-            w.Add(f.Prüffirmafilterlogik, FilterSql.Text("Ergebnisse.Ergebnisse_Prueffirma", f.Prüffirmafilterart, f.Prüffirma));
+            w.Add(f.Seriennummerfilterlogik, w.Text("Geraete.Geraete_SN", f.Seriennummerfilterart, f.Seriennummer));
+            w.Add(f.Herstellerfilterlogik, w.Text("Geraete.Geraete_Hersteller", f.Herstellerfilterart, f.Hersteller));
+            w.Add(f.Nennleistungfilterlogik, w.Zahl("Geraete.Geraete_Nennleistung", f.Nennleistungfilterart, f.Nennleistung));
+            w.Add(f.Leitungslängefilterlogik, w.Zahl("Geraete.Geraete_Leitungslaenge", f.Leitungslängefilterart, f.Leitungslänge));
+            w.Add(f.Leitungsquerschnittfilterlogik, w.Zahl("Geraete.Geraete_Leitungsquerschnitt", f.Leitungsquerschnittfilterart, f.Leitungsquerschnitt));
+            w.Add(f.AnzahlLeiterfilterlogik, w.Zahl("Geraete.Geraete_Anz_Leiter", f.AnzahlLeiterfilterart, f.AnzahlLeiter));
+            w.Add(f.Ausgangsspannungslogik, w.Zahl("Geraete.Geraete_U_Ausgang", f.Ausgangsspannungsart, f.Ausgangsspannung));
+            w.Add(f.Prüfungfilterlogik, w.Text("Ergebnisse.Ergebnisse_Pruefablauf_Name", f.Prüfungfilterart, f.Prüfung));
+            w.Add(f.Prüfintervallfilterlogik, w.Intervall("Geraete.Geraete_Pruefintervall", f.Prüfintervallfilterart, f.Prüfintervall));
+            w.Add(f.Bemerkungsfilterlogik, w.Text("Geraete.Geraete_Bemerkung", f.Bemerkungsfilterart, f.Bemerkung));
+            w.Add(f.PrüfungsBemerkungsfilterlogik, w.Text("Ergebnisse.Ergebnisse_Bemerkung", f.PrüfungsBemerkungsfilterart, f.PrüfungsBemerkung));
+            w.Add(f.Prüferfilterlogik, w.Text("Ergebnisse.Ergebnisse_Pruefername", f.Prüferfilterart, f.Prüfer));
+            w.Add(f.Prüffirmafilterlogik, w.Text("Ergebnisse.Ergebnisse_Prueffirma", f.Prüffirmafilterart, f.Prüffirma));
             // The reason is stored as 1, 2, 4 or 8 (repeat, change, repair, incoming test).
             if (f.PruefungsgrundArt == 1 && f.Pruefungsgrund >= 0 && f.Pruefungsgrund < 4)
-                w.Add(f.PruefungsgrundLogik, "(Ergebnisse.Ergebnisse_Pruefung = " + (1 << f.Pruefungsgrund) + ")");
+                w.Add(f.PruefungsgrundLogik, "(Ergebnisse.Ergebnisse_Pruefung = " + w.Wert(1 << f.Pruefungsgrund) + ")");
             return w.Where;
         }
 
@@ -157,7 +157,9 @@ namespace TelreNor
             Text = "Prüfergebnisse - " + Path.GetFileName(datenbankDatei);
             try
             {
-                DataTable tabelle = datenbank.Query(BildeSqlString(datenbank.IsSqLite));
+                var werte = new List<object>();
+                string sql = BildeSqlString(datenbank.IsSqLite, werte);
+                DataTable tabelle = datenbank.Query(sql, werte.ToArray());
                 string sortierung = dataGridView1.SortString, filter = dataGridView1.FilterString;
                 bindingSource1.DataSource = tabelle;
                 // A new DataSource makes the grid bind its columns to the table's fields again.
@@ -520,7 +522,7 @@ namespace TelreNor
                     MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                 return;
             var dlg = new EinErgebnis(datenbankDatei);
-            dlg.Prüflingszeile = datenbank.QueryRow("SELECT * FROM Ergebnisse WHERE Ergebnisse_Index = " + Index(zeilen[0]));
+            dlg.Prüflingszeile = datenbank.QueryRow("SELECT * FROM Ergebnisse WHERE Ergebnisse_Index = @p0", Index(zeilen[0]));
             dlg.Prüflingsbezeichnung = Localization.getString("Selektiert") + ": " + zeilen.Count;
             var felder = new Dictionary<string, TextBox>
             {
@@ -535,13 +537,13 @@ namespace TelreNor
             Cursor.Current = Cursors.WaitCursor;
             foreach (DataRowView zeile in zeilen)
             {
-                DataRow row = datenbank.QueryRow("SELECT * FROM Ergebnisse WHERE Ergebnisse_Index = " + Index(zeile));
+                DataRow row = datenbank.QueryRow("SELECT * FROM Ergebnisse WHERE Ergebnisse_Index = @p0", Index(zeile));
                 if (row == null) continue;
                 foreach (var feld in felder)
                     if (feld.Value.Text != vorher[feld.Key]) row[feld.Key] = feld.Value.Text;
                 if (grund != null && grund != grundVorher)
                     row["Ergebnisse_Pruefung"] = 1 << Array.IndexOf(gründe, grund);
-                datenbank.UpDateTablewithRow(row, "Ergebnisse", "(Ergebnisse_Index = " + Index(zeile) + ")");
+                datenbank.UpDateTablewithRow(row, "Ergebnisse", "(Ergebnisse_Index = @p0)", Index(zeile));
             }
             Cursor.Current = Cursors.Default;
             AktualisiereDaten();
@@ -557,13 +559,14 @@ namespace TelreNor
             if (MessageBox.Show(Localization.getString("ConfirmDeleteResult"), Localization.getString("BitteBestaetigen"), MessageBoxButtons.YesNo,
                     MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
                 return;
-            string liste = string.Join(",", zeilen.Select(Index));
+            object[] werte = zeilen.Select(z => (object)Index(z)).ToArray();
+            string liste = string.Join(", ", werte.Select((w, i) => "@p" + i));
             if (datenbank.IsSqLite)
             {
-                datenbank.ExecuteNonQuery("DELETE FROM TestResult2Admin2Answers WHERE testResultId IN (" + liste + ")");
-                datenbank.ExecuteNonQuery("DELETE FROM TestResult2Customer2Answers WHERE testResultId IN (" + liste + ")");
+                datenbank.ExecuteNonQuery("DELETE FROM TestResult2Admin2Answers WHERE testResultId IN (" + liste + ")", werte);
+                datenbank.ExecuteNonQuery("DELETE FROM TestResult2Customer2Answers WHERE testResultId IN (" + liste + ")", werte);
             }
-            datenbank.ExecuteNonQuery("DELETE FROM Ergebnisse WHERE Ergebnisse_Index IN (" + liste + ")");
+            datenbank.ExecuteNonQuery("DELETE FROM Ergebnisse WHERE Ergebnisse_Index IN (" + liste + ")", werte);
             AktualisiereDaten();
             MyMainform.RefreshTreeviewDatenbank(MyMainform.GewählteDatenbank);
         }
@@ -586,11 +589,11 @@ namespace TelreNor
             {
                 long index = Index(zeile);
                 DataTable eigene = datenbank.Query("SELECT ViewQuestions.Question, TestResult2Customer2Answers.answerId FROM TestResult2Customer2Answers" +
-                    " INNER JOIN ViewQuestions ON ViewQuestions.id = TestResult2Customer2Answers.questionId WHERE TestResult2Customer2Answers.testResultId = " + index);
-                DataTable admin = datenbank.Query("SELECT questionId, answerId FROM TestResult2Admin2Answers WHERE testResultId = " + index);
+                    " INNER JOIN ViewQuestions ON ViewQuestions.id = TestResult2Customer2Answers.questionId WHERE TestResult2Customer2Answers.testResultId = @p0", index);
+                DataTable admin = datenbank.Query("SELECT questionId, answerId FROM TestResult2Admin2Answers WHERE testResultId = @p0", index);
                 foreach (DataRow a in admin.Rows)
                 {
-                    DataRow frage = new AbstraktDatenbank(Mainform.AdminDatenbank).QueryRow("SELECT Question FROM ViewQuestions WHERE id = " + a["questionId"]);
+                    DataRow frage = new AbstraktDatenbank(Mainform.AdminDatenbank).QueryRow("SELECT Question FROM ViewQuestions WHERE id = @p0", a["questionId"]);
                     fenster.detailview.Items.Add(new ListViewItem(new[] { frage != null ? Convert.ToString(frage["Question"]) : Convert.ToString(a["questionId"]), Antwort(a["answerId"]) }));
                 }
                 foreach (DataRow a in eigene.Rows)
@@ -631,12 +634,13 @@ namespace TelreNor
                 MessageBox.Show(Localization.getString("reportnotfound"), Konstanten.ANWENDUNGSTITEL, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return false;
             }
-            string liste = string.Join(",", ergebnisse);
+            object[] werte = ergebnisse.Cast<object>().ToArray();
+            string liste = string.Join(", ", werte.Select((w, i) => "@p" + i));
             string geraete = "SELECT Ergebnisse_Geraete_Index FROM Ergebnisse WHERE Ergebnisse_Index IN (" + liste + ")";
             report.Load(k.DruckDateiErgebnis);
-            report.RegisterData(datenbank.Query("SELECT * FROM Ergebnisse WHERE Ergebnisse_Index IN (" + liste + ")"), "Ergebnisse");
-            report.RegisterData(datenbank.Query("SELECT * FROM Geraete WHERE Geraete_Index IN (" + geraete + ")"), "Geraete");
-            report.RegisterData(datenbank.Query("SELECT * FROM Kunden WHERE Kunden_Index IN (SELECT Geraete_Kunden_Index FROM Geraete WHERE Geraete_Index IN (" + geraete + "))"), "Kunden");
+            report.RegisterData(datenbank.Query("SELECT * FROM Ergebnisse WHERE Ergebnisse_Index IN (" + liste + ")", werte), "Ergebnisse");
+            report.RegisterData(datenbank.Query("SELECT * FROM Geraete WHERE Geraete_Index IN (" + geraete + ")", werte), "Geraete");
+            report.RegisterData(datenbank.Query("SELECT * FROM Kunden WHERE Kunden_Index IN (SELECT Geraete_Kunden_Index FROM Geraete WHERE Geraete_Index IN (" + geraete + "))", werte), "Kunden");
             var texte = new PrintLocalization(k.printLanguage);
             foreach (string key in new[] { "TestProtocolForElectricalDevices", "strCustomer", "strDevice", "strId", "strDesignation",
                          "strDepartement", "strManufacturer", "strSerialNumber", "strTestDate", "strNextTest", "strTestSequence",
@@ -707,7 +711,7 @@ namespace TelreNor
             }
             report2.Load(k.DruckDateiErgebnisliste);
             report2.RegisterData(serie, "tblseriendruckDaten");
-            report2.RegisterData(datenbank.Query("SELECT * FROM Kunden WHERE Kunden_Index = " + zeilen[0]["Geraete_Kunden_Index"]), "Kunden");
+            report2.RegisterData(datenbank.Query("SELECT * FROM Kunden WHERE Kunden_Index = @p0", zeilen[0]["Geraete_Kunden_Index"]), "Kunden");
             var texte = new PrintLocalization(k.printLanguage);
             foreach (string key in new[] { "strCustomer", "strDevice", "strProtectionClass", "RPE", "strTestPassed", "strNextTest" })
                 report2.SetParameterValue(key, texte.getString(key));

@@ -221,7 +221,7 @@ namespace TelreNor
                     var werte = zuordnung.ToDictionary(z => z.Value, z => Convert.ToString(zeile[z.Key]).Trim());
                     string kunde = werte["Kunden_Name"], id = werte["Geraete_ID"];
                     if (kunde == "" || id == "") throw new FormatException();
-                    DataRow kundenZeile = db.QueryRow("SELECT * FROM Kunden WHERE Kunden_Name = " + FilterSql.Literal(kunde));
+                    DataRow kundenZeile = db.QueryRow("SELECT * FROM Kunden WHERE Kunden_Name = @p0", kunde);
                     if (kundenZeile == null)
                     {
                         DataRow neu = kundenSchema.NewRow();
@@ -229,11 +229,11 @@ namespace TelreNor
                             neu[w.Key] = w.Value;
                         neu["Aenderungsdatum"] = jetzt;
                         db.InsertNewTableRow(neu, "Kunden", "");
-                        kundenZeile = db.QueryRow("SELECT * FROM Kunden WHERE Kunden_Name = " + FilterSql.Literal(kunde));
+                        kundenZeile = db.QueryRow("SELECT * FROM Kunden WHERE Kunden_Name = @p0", kunde);
                         protokoll(Localization.getString("ImportiereKunde") + ": " + kunde);
                     }
                     string kundenIndex = Convert.ToString(kundenZeile["Kunden_Index"]);
-                    DataRow gerät = db.QueryRow("SELECT * FROM Geraete WHERE Geraete_Kunden_Index = " + kundenIndex + " AND Geraete_ID = " + FilterSql.Literal(id));
+                    DataRow gerät = db.QueryRow("SELECT * FROM Geraete WHERE Geraete_Kunden_Index = @p0 AND Geraete_ID = @p1", kundenIndex, id);
                     bool neuesGerät = gerät == null;
                     if (neuesGerät)
                     {
@@ -272,7 +272,7 @@ namespace TelreNor
                             alleÜbernehmen = a == Antwort.JaAlle;
                         }
                         gerät["Aenderungsdatum"] = jetzt;
-                        db.UpDateTablewithRow(gerät, "Geraete", "Geraete_Index = " + gerät["Geraete_Index"]);
+                        db.UpDateTablewithRow(gerät, "Geraete", "Geraete_Index = @p0", gerät["Geraete_Index"]);
                         protokoll(Localization.getString("ImportierePrüfling") + ": " + kunde + " / " + id);
                     }
                 }

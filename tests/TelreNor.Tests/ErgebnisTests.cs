@@ -474,6 +474,9 @@ namespace TelreNor.Tests
                 { "ZahlMitKomma", "1,3,4" },
                 { "Prüfungsgrund", "2" },
                 { "Prüfintervall", "2,3" },
+                // Apostroph und % stehen im Muster wie eingegeben (% als Platzhalter).
+                { "EnthältApostroph", "3" },
+                { "BeginntMitProzent", "1,4" },
             };
             return fälle.SelectMany(f => new[] { "Vorlage.db", "Vorlage.sdf" }.Select(v => new object[] { f.Key, f.Value, v }));
         }
@@ -507,6 +510,12 @@ namespace TelreNor.Tests
                     break;
                 case "Prüfintervall":
                     f.Prüfintervallfilterart = 1; f.Prüfintervall = 24;
+                    break;
+                case "EnthältApostroph":
+                    f.Kundenfilterart = FilterKonstanten.KUNDENFILTER_ENTHÄLT; f.Kunden = "'Neil";
+                    break;
+                case "BeginntMitProzent":
+                    f.Abteilungsfilterart = FilterKonstanten.KUNDENFILTER_BEGINNTMIT; f.Abteilung = "W%tt";
                     break;
             }
             using (var temp = new TempOrdner())

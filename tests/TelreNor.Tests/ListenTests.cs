@@ -381,6 +381,8 @@ namespace TelreNor.Tests
                 F("B1", f => { f.Prüfintervallfilterart = 1; f.Prüfintervall = 24; return f; }),
                 // Ein Apostroph im Wert, und nichts passt: leere Liste.
                 F("", f => { f.Prüflingsfilterart = 5; f.Prüfling = "O'Brien"; return f; }),
+                // Ein % im Wert ist im Muster ein Platzhalter: Kunde beginnt mit "Al%a".
+                F("A1 A2", f => { f.Kundenfilterart = 3; f.Kunden = "Al%a"; return f; }),
             };
             foreach (string vorlage in new[] { "Vorlage.db", "Vorlage.sdf" })
                 foreach (var fall in fälle)
