@@ -336,6 +336,8 @@ namespace TelreNor.Tests
                 F("", f => { f.Prüflingsfilterart = 5; f.Prüfling = "O'Brien"; return f; }),
                 // Außer Betrieb filtert nur in SQLite-Datenbanken (erwartet: .db|.sdf).
                 F("A2|A1 A2 B1", f => { f.OutofOrderfilterart = FilterKonstanten.OUTOFORDERISOUTOFORDER; return f; }),
+                // Ein % im Wert ist im Muster ein Platzhalter: Kunde beginnt mit "Al%a".
+                F("A1 A2", f => { f.Kundenfilterart = 3; f.Kunden = "Al%a"; return f; }),
             };
             foreach (string vorlage in new[] { "Vorlage.db", "Vorlage.sdf" })
                 foreach (var fall in fälle)
