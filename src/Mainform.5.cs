@@ -610,7 +610,7 @@ WHERE
                             TreeNode originalNode = null;
                             foreach (CustomerNode x in AllNodes.Where(n => n is CustomerNode))
                             {
-                                if (x.Id.ToString() == Abgrenzung2[1])
+                                if (x.Id.ToString() == Abgrenzung2[1] && DatenbankListe.Any(d => d.IDNummer == Convert.ToInt32(x.Parent.Tag) && d.Datei == Abgrenzung2[Abgrenzung2.Length - 1]))
                                 {
                                     originalNode = x;
                                 }

@@ -407,18 +407,20 @@ namespace TelreNor.Tests
             {
                 string von = "a" + System.IO.Path.GetExtension(quelle), nach = "b" + System.IO.Path.GetExtension(ziel);
                 h.Konfiguration.MultiDatabase = true;
-                h.Datenbankname = temp.Kopie(ziel, nach);
+                // Auch das Ziel hat einen Kunden mit dem Index 1.
+                new AbstraktDatenbank(temp.Kopie(ziel, nach)).ExecuteNonQuery("INSERT INTO Kunden (Kunden_Name) VALUES ('Gamma')");
+                h.Datenbankname = temp.Datei(nach);
                 Wähle(h, von + ".Alpha GmbH");
                 Klick(h, "copyToolStripMenuItem_Click", Programm.Feld<object>(h, "copyToolStripMenuItem2"));
                 Wähle(h, nach);
                 Klick(h, "pToolStripMenuItem_Click");
                 Assert.Equal(temp.Datei(nach), h.GewählteDatenbank.Datei);
-                Assert.Equal(new[] { "1|Alpha GmbH" }, Spalte(temp.Datei(nach), "SELECT Kunden_Index, Kunden_Name FROM Kunden"));
-                Assert.Equal(new[] { "A1|1|Werkstatt|", "A2|1|Werkstatt|Halle 1", "A3|1||" }, Spalte(temp.Datei(nach),
+                Assert.Equal(new[] { "1|Gamma", "2|Alpha GmbH" }, Spalte(temp.Datei(nach), "SELECT Kunden_Index, Kunden_Name FROM Kunden"));
+                Assert.Equal(new[] { "A1|2|Werkstatt|", "A2|2|Werkstatt|Halle 1", "A3|2||" }, Spalte(temp.Datei(nach),
                     "SELECT Geraete_ID, Geraete_Kunden_Index, Geraete_Abteilung, COALESCE(Gebaeude, '') FROM Geraete ORDER BY 1"));
                 Assert.Equal(2, Spalte(temp.Datei(nach), "SELECT * FROM Ergebnisse").Length);
                 Assert.Equal(4, Spalte(temp.Datei(von), "SELECT * FROM Geraete").Length);
-                Assert.EndsWith(nach + "(Alpha GmbH(A3,Werkstatt(A1(E2!,E1)),Halle 1(Werkstatt(A2))))", Text(h));
+                Assert.EndsWith(nach + "(Alpha GmbH(A3,Werkstatt(A1(E2!,E1)),Halle 1(Werkstatt(A2))),Gamma)", Text(h));
             }
         }
 
