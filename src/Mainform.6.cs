@@ -607,6 +607,8 @@ namespace TelreNor
 				
 				Datenbank.ExecuteNonQuery("DELETE FROM [Kunden] WHERE (([Kunden_Index] <> " + Indexnummer + "));");
 				Datenbank.ExecuteNonQuery("DELETE FROM [Geraete] WHERE (([Geraete_Kunden_Index] <> " + Indexnummer + "));");
+				Datenbank.ExecuteNonQuery("DELETE FROM Ergebnisse WHERE Ergebnisse_Geraete_Index NOT IN (SELECT Geraete_Index FROM Geraete)");
+				DBTools.CheckDepartments(Datenbank);
 
 			}
 		}

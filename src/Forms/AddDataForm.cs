@@ -363,13 +363,7 @@ namespace TelreNor.Forms
                                         }
                                     }
 
-                                    // Rows are compared with exact spelling here, so a row found
-                                    // only through the case-insensitive or wildcard lookups is
-                                    // inserted as a new customer. Example: stored "Müller" and
-                                    // imported "MÜLLER" match above, but the names differ, so
-                                    // "MÜLLER" gets the next custIndex. Only an exactly equal name
-                                    // leads to the update branch.
-                                    if (AddCustomers && (existingCustomer == null || !row["Kunden_Name"].ToString().Equals(existingCustomer["Kunden_Name"].ToString())))
+                                    if (AddCustomers && existingCustomer == null)
                                     {
                                         row["Kunden_Index"] = custIndex;
                                         if (Db.IsSqLite)

@@ -223,7 +223,7 @@ namespace TelreNor.Tests
         }
 
         // Merge twice (the first time with a backup): new customers and devices get the next free keys, devices of a
-        // customer with the same name go to that customer, results already there (same device and time) are not doubled.
+        // customer with the same name in any case go to that customer, results already there (same device and time) are not doubled.
         [Theory]
         [InlineData("ziel.db", "quelle.db")]
         [InlineData("ziel.db", "quelle.sdf")]
@@ -235,7 +235,7 @@ namespace TelreNor.Tests
                 string ziel = Testdatenbank(temp, zielname), sicherung = temp.Datei("sicherung" + Path.GetExtension(zielname)), quelle = temp.Kopie(quellname.EndsWith(".db") ? "Vorlage.db" : "Vorlage.sdf", quellname);
                 Ausführen(quelle,
                     "INSERT INTO Kunden (Kunden_Index, Kunden_Name, Aenderungsdatum) VALUES (1, 'Neu AG', '2024-04-01 10:00:00')",
-                    "INSERT INTO Kunden (Kunden_Index, Kunden_Name, Aenderungsdatum) VALUES (2, 'Elektro Müller', '2024-04-01 10:00:00')",
+                    "INSERT INTO Kunden (Kunden_Index, Kunden_Name, Aenderungsdatum) VALUES (2, 'elektro müller', '2024-04-01 10:00:00')",
                     "INSERT INTO Geraete (Geraete_Index, Geraete_ID, Geraete_Kunden_Index, Geraete_Pruefdatum, Aenderungsdatum) VALUES (1, 'N1', 1, '2024-04-01', '2024-04-01 10:00:00')",
                     "INSERT INTO Geraete (Geraete_Index, Geraete_ID, Geraete_Kunden_Index, Geraete_Pruefdatum, Aenderungsdatum) VALUES (2, 'B1', 2, '2024-04-01', '2024-04-01 10:00:00')",
                     "INSERT INTO Ergebnisse (Ergebnisse_Index, Ergebnisse_Geraete_Index, Ergebnisse_Datum) VALUES (1, 1, '2024-06-01 09:00:00')",
@@ -355,6 +355,8 @@ namespace TelreNor.Tests
                 }
                 Assert.Equal(new[] { "3 O'Neil GmbH" }, Zeilen(export, KUNDEN));
                 Assert.Equal(new[] { "5 A1 3" }, Zeilen(export, GERAETE));
+                Assert.Equal(new[] { "4 5" }, Zeilen(export, ERGEBNISSE));
+                Assert.Equal(new[] { "Werkstatt" }, Zeilen(export, "SELECT name FROM Departments"));
                 Assert.Equal(new[] { "3 O'Neil GmbH", "7 Elektro Müller" }, Zeilen(a, KUNDEN));
             }
         }
