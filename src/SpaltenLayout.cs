@@ -58,7 +58,13 @@ namespace TelreNor
             int position = 0;
             foreach (Spalte s in liste.OrderBy(x => Lies(layout, x.Index) as int? ?? int.MaxValue))
                 if (position < s.Column.DataGridView.Columns.Count)
-                    s.Column.DisplayIndex = position++;
+                {
+                    s.Column.DisplayIndex = position;
+                    // Mono puts a moved column before or after the one that held the position; that one goes last.
+                    foreach (DataGridViewColumn c in s.Column.DataGridView.Columns)
+                        if (c != s.Column && c.DisplayIndex == position) { c.DisplayIndex = c.DataGridView.Columns.Count - 1; break; }
+                    position++;
+                }
         }
 
         /// <summary>

@@ -154,7 +154,9 @@ namespace TelreNor.Tests
             using (Mainform hauptfenster = MitDaten(temp, "Vorlage.db"))
             {
                 // Die Erstkonfiguration (Mainform_Load) zeigt neun Spalten; Spalten ohne Schalter in der
-                // Konfiguration sind verborgen, bis sie in der Spaltenwahl gewählt werden.
+                // Konfiguration sind verborgen, bis sie in der Spaltenwahl gewählt werden. Die gespeicherte Reihenfolge bleibt.
+                Config.PrüflingsSpaltenConfig reihenfolge = hauptfenster.Konfiguration.PrüflingsSpalten;
+                reihenfolge.DisplayIndex_DatumnächstePrüfung = 3; reihenfolge.DisplayIndex_Prüfdatum = 4; reihenfolge.DisplayIndex_LetzterTestbestanden = 5; reihenfolge.DisplayIndex_Id = 6; reihenfolge.DisplayIndex_Prüfung = 7;
                 AllePrueflinge liste = Fenster<AllePrueflinge>(hauptfenster, "prüflingeToolStripMenuItem_Click");
                 string[] erst = { "Abteilung", "Bezeichnung", "DatumnächstePrüfung", "Hersteller", "Id", "Kunde", "LetzterTestbestanden", "Prüfdatum", "Prüfung" };
                 Assert.Equal(erst, Sichtbar(liste));
@@ -170,7 +172,9 @@ namespace TelreNor.Tests
                 Assert.Equal(gewählt, Sichtbar(liste));
                 Assert.False(hauptfenster.Konfiguration.PrüflingsSpalten.Bezeichnung);
                 liste.Close();
-                Assert.Equal(gewählt, Sichtbar(Fenster<AllePrueflinge>(hauptfenster, "prüflingeToolStripMenuItem_Click")));
+                Assert.Equal(gewählt, Sichtbar(liste = Fenster<AllePrueflinge>(hauptfenster, "prüflingeToolStripMenuItem_Click")));
+                Assert.Equal(new[] { "Kunde", "Abteilung", "DatumnächstePrüfung", "Prüfdatum", "LetzterTestbestanden", "Id", "Prüfung", "Hersteller", "Seriennummer" },
+                    Grid(liste).Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).Select(c => c.Name));
             }
         }
 
