@@ -141,7 +141,9 @@ namespace TelreNor
             Warten.Refresh();
             try
             {
-                SpreadsheetMLHelper.ExportDataTableToWorksheet(AktuelleDatenbank.Query("SELECT * FROM Pruefung"), saveFileDialog2.FileName);
+                DataTable Tabelle = AktuelleDatenbank.Query("SELECT * FROM Pruefung");
+                Tabelle.TableName = "Pruefung";
+                SpreadsheetMLHelper.ExportDataTableToWorksheet(Tabelle, saveFileDialog2.FileName);
             }
             catch (Exception ex)
             {

@@ -81,7 +81,7 @@ namespace TelreNor
                                              , Environment.UserName);
 
             xmlTextWriter.WriteElementString("Created"
-                                              , DateTime.Now.ToString("u") + "Z");
+                                              , DateTime.Now.ToString("u"));
 
             xmlTextWriter.WriteElementString("Company"
                                               , "Unknown");

@@ -296,6 +296,8 @@ namespace TelreNor.Tests
                 string xml = File.ReadAllText(ziel);
                 Assert.Contains("Geräte SK I", xml);
                 Assert.Contains("Leitungen", xml);
+                Assert.Contains("<Worksheet ss:Name=\"Pruefung\">", xml);
+                Assert.Matches("<Created>[^<]*:[0-9][0-9]Z</Created>", xml);
             }
         }
 
