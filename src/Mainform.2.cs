@@ -205,6 +205,9 @@ namespace TelreNor
             // Clearing the nodes discards their expanded state. PushTree records the expanded
             // nodes by text path first, and PopTree restores them after the rebuild.
             PushTree();
+            // Mono's TreeView selects nodes while it is cleared and refilled, and AfterSelect then
+            // chooses their database; the chosen one is kept and its node selected again below.
+            GeoeffneteDatenbank gewählt = GewählteDatenbank;
             treeView1.Nodes.Clear();
 
             treeView1.Visible = Konfiguration.ZeigeDatentreeview;
@@ -213,6 +216,8 @@ namespace TelreNor
             foreach (GeoeffneteDatenbank Datenbank in DatenbankListe)
                 AddDatabase2TreeView(Datenbank, -1);
             PopTree();
+            GewählteDatenbank = gewählt;
+            treeView1.SelectedNode = FindeDatenbankNode(gewählt.IDNummer);
             Cursor.Current = Cursors.Default;
             lockPasteFromClipboard = false;
         }

@@ -117,6 +117,7 @@ namespace TelreNor
                     Log("Datenbank nicht gefunden: " + value);
                     return;
                 }
+                value = Path.GetFullPath(value);
 
                 GeoeffneteDatenbank Datenbank;
                 if (!FindeGeoeffneteDatenbank(value, out Datenbank))

@@ -487,6 +487,7 @@ namespace TelreNor
 
                     if (dbdb.ISST750Database(parameter, true) || parameter.EndsWith(".db"))
                     {
+                        parameter = System.IO.Path.GetFullPath(parameter);
                         Konfiguration.DatenbankPfad = parameter;
                         Konfiguration.geoeffneteDatenbanken.Add(parameter);
 

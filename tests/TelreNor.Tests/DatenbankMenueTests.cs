@@ -170,6 +170,9 @@ namespace TelreNor.Tests
             {
                 f.GewählteDatenbank = f.DatenbankListe[0];   // so endet Mainform_Load
                 Assert.Equal(f.DatenbankListe[0].IDNummer, Convert.ToInt32(Programm.Feld<TreeView>(f, "treeView1").SelectedNode.Tag));
+                f.BaueTreeviewAuf();   // F5, Optionen, Zusammenführen: die gewählte bleibt es
+                Assert.Equal(f.DatenbankListe[0].Datei, f.GewählteDatenbank.Datei);
+                Assert.Equal(f.DatenbankListe[0].IDNummer, Convert.ToInt32(Programm.Feld<TreeView>(f, "treeView1").SelectedNode.Tag));
             }
         }
 
@@ -186,6 +189,16 @@ namespace TelreNor.Tests
                     Assert.Equal(File.ReadAllBytes(a), File.ReadAllBytes(kopie));
                     Assert.Equal(new[] { ERFOLG }, d.Meldungen);
                     Assert.Equal(a, f.GewählteDatenbank.Datei);
+                }
+                // Opened under a relative path (as from the command line), saving onto itself keeps the file.
+                string relativ = Uri.UnescapeDataString(new Uri(Environment.CurrentDirectory + "/").MakeRelativeUri(new Uri(a)).ToString());
+                using (var f = Hauptfenster(relativ))
+                using (var d = new Dialoge((x, m) => m != null ? DialogResult.OK : Wähle(Programm.Feld<SaveFileDialog>(f, "saveFileDialog1"), a)))
+                {
+                    byte[] vorher = File.ReadAllBytes(a);
+                    Klick(f, "datenbankSpeichernUnterToolStripMenuItem");
+                    Assert.Equal(vorher, File.ReadAllBytes(a));
+                    Assert.Single(d.Meldungen);   // only the dialog's question whether to overwrite
                 }
             }
         }
