@@ -249,14 +249,18 @@ namespace TelreNor
         /// <summary>
         /// Sets a number field of the multi-edit; "" (no value, or values that differ) must stay
         /// empty, but Mono's NumericUpDown puts its value back into an emptied Text, so the field's
-        /// edit box is emptied directly.
+        /// edit box is emptied directly. A value also goes into Value (limited to the field's range,
+        /// as the control does when it reads its Text), which Mono does not take from the Text.
         /// </summary>
         private static void SetzeText(NumericUpDown feld, string text)
         {
             if (text == "")
                 feld.Controls.OfType<TextBox>().First().Text = "";
             else
+            {
+                feld.Value = Math.Min(feld.Maximum, Math.Max(feld.Minimum, Convert.ToDecimal(text)));
                 feld.Text = text;
+            }
         }
 
         private void dataGridView1_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

@@ -144,7 +144,7 @@ namespace TelreNor
                     // A device marked out of order gets no next test date, which overrides the
                     // date set above.
                     if (eingabeformular.checkBoxoutoforder.Checked) // device shall be out of order, no next test date.
-                        row["Geraete_Datum_Naechste_Pruefung"] = null;
+                        row["Geraete_Datum_Naechste_Pruefung"] = DBNull.Value;
                     row["Gebaeude"] = eingabeformular.comboBoxgebaude.Text;
                     // The visual check setting is stored one higher than the list position, so the
                     // first entry is stored as 1.

@@ -800,6 +800,9 @@ namespace TelreNor
 
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
             string alterPrüfablauf = row["Geraete_Pruefablauf_Name"].ToString();
+            // Ein leeres Feld oder ein Name, den die Liste nicht kennt (andere Sprache, nicht mehr
+            // gültig), lässt den gespeicherten Ablauf stehen.
+            string prüfablauf = eingabeformular.Prüfungsname.FindStringExact(eingabeformular.Prüfungsname.Text) >= 0 ? eingabeformular.Prüfungsname.Text : alterPrüfablauf;
             row["Geraete_ID"] = eingabeformular.Id.Text;
             if (eingabeformular.Kunde.SelectedIndex != -1)
                 row["Geraete_Kunden_Index"] = Convert.ToInt64(eingabeformular.Kundeindex.Items[eingabeformular.Kunde.SelectedIndex]);
@@ -810,7 +813,7 @@ namespace TelreNor
             row["Geraete_Bemerkung"] = eingabeformular.Bemerkung.Text;
             row["Geraete_Abteilung"] = eingabeformular.Abteilung.Text;
             row["Geraete_Pruefdatum"] = eingabeformular.Datum.Value.Date;
-            row["Geraete_Pruefablauf_Name"] = eingabeformular.Prüfungsname.Text;
+            row["Geraete_Pruefablauf_Name"] = prüfablauf;
             row["Geraete_Datum_Naechste_Pruefung"] = eingabeformular.NächstePrüfung.Value.Date;
             row["Geraete_Leitungslaenge"] = (float)eingabeformular.leitungslänge.Value;
             row["Geraete_Leitungsquerschnitt"] = (float)eingabeformular.leitungsquerschnitt.Value;
@@ -836,7 +839,7 @@ namespace TelreNor
                 row["Geraete_Sichtpruefung"] = eingabeformular.sichtPruefungComboBox.SelectedIndex + 1;
             }
             // Ablauf und Optionen nur neu bestimmen, wenn ein anderer Prüfablauf gewählt wurde.
-            if (eingabeformular.Prüfungsname.Text != alterPrüfablauf)
+            if (prüfablauf != alterPrüfablauf)
             {
                 long Prüfungsoptionen, Prüfungsindex;
                 GetPrüfungsOptionenByPrüfungsName(eingabeformular.Prüfungsname.Text, out Prüfungsoptionen, out Prüfungsindex, datenbank.DatenbankSystem, false);

@@ -225,10 +225,11 @@ namespace TelreNor.Tests
             {
                 string db = "a" + System.IO.Path.GetExtension(vorlage);
                 Wähle(h, db + ".Beta AG");
-                Prüfling(p => { p.Id.Text = "B2"; p.DevicesComboBox.Text = "Drucker"; p.Abteilung.Text = "Lager"; p.Prüfintervall.SelectedIndex = 13; });
+                Prüfling(p => { p.Id.Text = "B2"; p.DevicesComboBox.Text = "Drucker"; p.Abteilung.Text = "Lager"; p.Prüfintervall.SelectedIndex = 13; p.checkBoxoutoforder.Checked = true; });
                 Klick(h, "neuerPrüflingToolStripMenuItem_Click");
-                Assert.Equal(new[] { "B2|2|Drucker|Lager|24" }, Spalte(h.GewählteDatenbank.Datei,
-                    "SELECT Geraete_ID, Geraete_Kunden_Index, Geraete_Bezeichnung, Geraete_Abteilung, Geraete_Pruefintervall FROM Geraete WHERE Geraete_Index = 5"));
+                // Außer Betrieb (nur SQLite): ohne Datum der nächsten Prüfung.
+                Assert.Equal(new[] { "B2|2|Drucker|Lager|24|" + (vorlage == "Vorlage.db" ? 1 : 0) }, Spalte(h.GewählteDatenbank.Datei,
+                    "SELECT Geraete_ID, Geraete_Kunden_Index, Geraete_Bezeichnung, Geraete_Abteilung, Geraete_Pruefintervall, Geraete_Datum_Naechste_Pruefung IS NULL FROM Geraete WHERE Geraete_Index = 5"));
                 Assert.Contains("Beta AG(Büro(B1),Lager(B2))", Text(h));
 
                 // Der nächste Prüfling beginnt mit Abteilung und Intervall des letzten.
@@ -269,11 +270,13 @@ namespace TelreNor.Tests
             using (var temp = new TempOrdner())
             using (Mainform h = Hauptfenster(temp, vorlage))
             {
+                // Ein Ablauf, den die Liste nicht kennt (andere Sprache, ungültig): das leere Feld lässt ihn stehen.
+                new AbstraktDatenbank(h.GewählteDatenbank.Datei).ExecuteNonQuery("UPDATE Geraete SET Geraete_Pruefablauf_Name = 'Alter Ablauf', Geraete_Pruefablauf = 7, Geraete_Pruefablauf_Index = 99 WHERE Geraete_Index = 4");
                 Wähle(h, "a" + System.IO.Path.GetExtension(vorlage) + ".Beta AG.Büro.B1");
                 Prüfling(p => { Assert.Equal("Monitor", p.DevicesComboBox.Text); p.DevicesComboBox.Text = "Bildschirm"; p.Abteilung.Text = "Empfang"; });
                 Klick(h, "prüflingEditierenToolStripMenuItem_Click");
-                Assert.Equal(new[] { "B1|Bildschirm|Empfang|24" }, Spalte(h.GewählteDatenbank.Datei,
-                    "SELECT Geraete_ID, Geraete_Bezeichnung, Geraete_Abteilung, Geraete_Pruefintervall FROM Geraete WHERE Geraete_Index = 4"));
+                Assert.Equal(new[] { "B1|Bildschirm|Empfang|24|Alter Ablauf|7|99" }, Spalte(h.GewählteDatenbank.Datei,
+                    "SELECT Geraete_ID, Geraete_Bezeichnung, Geraete_Abteilung, Geraete_Pruefintervall, Geraete_Pruefablauf_Name, Geraete_Pruefablauf, Geraete_Pruefablauf_Index FROM Geraete WHERE Geraete_Index = 4"));
                 Assert.Contains("Beta AG(Empfang(B1))", Text(h));
             }
         }

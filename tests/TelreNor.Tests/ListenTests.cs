@@ -197,10 +197,11 @@ namespace TelreNor.Tests
             using (var temp = new TempOrdner())
             using (Mainform hauptfenster = MitDaten(temp, vorlage))
             {
+                new AbstraktDatenbank(temp.Datei(vorlage)).ExecuteNonQuery("UPDATE Geraete SET Geraete_Anz_Leiter = 3");
                 AllePrueflinge liste = Fenster<AllePrueflinge>(hauptfenster, "prüflingeToolStripMenuItem_Click");
                 Wähle(liste, 0, 1);
                 // Erst die Rückfrage, dann die Mehrfacheingabe: nur das ausgefüllte Feld wird geschrieben,
-                // Felder mit unterschiedlichen Werten (Leitungslänge leer / 5) bleiben wie sie sind.
+                // Felder mit unterschiedlichen Werten (Leitungslänge leer / 5) bleiben wie sie sind, gleiche (Anzahl Leiter 3) auch.
                 Programm.BeimNächstenDialog(frage =>
                 {
                     Programm.BeimNächstenDialog(f => { ((Prüflingseingabe)f).Bemerkung.Text = "geprüft"; return DialogResult.OK; });
@@ -208,8 +209,8 @@ namespace TelreNor.Tests
                 });
                 Rufe(liste, "dataGridView1_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 1));
                 var db = new AbstraktDatenbank(temp.Datei(vorlage));
-                DataTable geräte = db.Query("SELECT Geraete_Bemerkung, Geraete_Leitungslaenge, Geraete_Nennleistung, Geraete_Bezeichnung FROM Geraete ORDER BY Geraete_Index");
-                Assert.Equal(new[] { "geprüft||500|Bohrmaschine", "geprüft|5|2000|Wasserkocher", "|2|30|Monitor" },
+                DataTable geräte = db.Query("SELECT Geraete_Bemerkung, Geraete_Leitungslaenge, Geraete_Nennleistung, Geraete_Bezeichnung, Geraete_Anz_Leiter FROM Geraete ORDER BY Geraete_Index");
+                Assert.Equal(new[] { "geprüft||500|Bohrmaschine|3", "geprüft|5|2000|Wasserkocher|3", "|2|30|Monitor|3" },
                     geräte.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray.Select(Convert.ToString))));
                 Assert.Equal(new[] { "geprüft", "geprüft", "" }, Spalte(liste, "Geraete_Bemerkung"));
             }
