@@ -510,9 +510,9 @@ namespace TelreNor.Tests
                 Klick(h, "expandToTestResultsToolStripMenuItem_Click");
                 Assert.True(h.Konfiguration.ExpandTestErgebnisse);
                 Klick(h, "alleElementeAufklappenToolStripMenuItem_Click");
-                TreeNode a1 = Wähle(h, "a.db.Alpha GmbH.Werkstatt.A1 Bohrmaschine");
-                for (int i = 0; i < 100 && !a1.IsExpanded; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
-                Assert.True(h.AllNodes.Where(n => n.Nodes.Count > 0).All(n => n.IsExpanded));
+                Func<bool> alleAufgeklappt = () => h.AllNodes.Where(n => n.Nodes.Count > 0).All(n => n.IsExpanded);
+                for (int i = 0; i < 500 && !alleAufgeklappt(); i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
+                Assert.True(alleAufgeklappt());
                 Klick(h, "alleToolStripMenuItem_Click_1");
                 Assert.DoesNotContain(h.AllNodes, n => n.Nodes.Count > 0 && n.IsExpanded);
 
