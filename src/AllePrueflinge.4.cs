@@ -174,7 +174,7 @@ namespace TelreNor
             // A new DataSource makes the grid bind its columns to the table's fields again.
             dataGridView1.DataSource = null;
             dataGridView1.DataSource = bindingSource1;
-            if (!string.IsNullOrEmpty(sortierung)) bindingSource1.Sort = sortierung;
+            if (!string.IsNullOrEmpty(sortierung)) dataGridView1.SortString = sortierung;
             if (!string.IsNullOrEmpty(filter)) bindingSource1.Filter = filter;
             WähleZeilen();
             LabelAnzahlDatensatze.Text = dataGridView1.RowCount + " " + Localization.getString("anzahldatem");

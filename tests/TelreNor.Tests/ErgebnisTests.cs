@@ -198,6 +198,9 @@ namespace TelreNor.Tests
                 Klick(liste, "toolStripButton3_Click");
                 Assert.Equal(new[] { "3", "4" }, Zeilen(h, "SELECT Ergebnisse_Index FROM Ergebnisse ORDER BY 1"));
                 Assert.Equal(new[] { "0" }, Zeilen(h, "SELECT (SELECT COUNT(*) FROM TestResult2Admin2Answers) + (SELECT COUNT(*) FROM TestResult2Customer2Answers)"));
+                Programm.Feld<Zuby.ADGV.AdvancedDataGridView>(liste, "dataGridView1").SortString = "[Ergebnisse_Index] ASC";
+                liste.AktualisiereDaten();
+                Assert.Equal(new[] { "3", "4" }, Spalte(liste, "Ergebnisse_Index"));
             }
         }
 

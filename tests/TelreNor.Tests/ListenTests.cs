@@ -62,9 +62,11 @@ namespace TelreNor.Tests
                 Assert.Equal(new[] { "Alpha GmbH", "Beta AG" }, Spalte(liste, "Kunden_Name"));
                 Assert.Equal(new[] { "Ansprechpartner", "Kunde", "Ort", "Strasse" }, Sichtbar(liste));
                 new AbstraktDatenbank(temp.Datei(vorlage)).ExecuteNonQuery("INSERT INTO Kunden (Kunden_Name) VALUES ('Aaron')");
+                // Die im Spaltenkopf gewählte Sortierung bleibt beim Neuladen.
+                Programm.Feld<Zuby.ADGV.AdvancedDataGridView>(liste, "dataGridView1").SortString = "[Kunden_Name] DESC";
                 Rufe(hauptfenster, "AktualisiereMDIChildren", true, false);
                 Assert.Same(liste, Fenster<Kundenformular>(hauptfenster, "kundenToolStripMenuItem_Click"));
-                Assert.Equal(new[] { "Aaron", "Alpha GmbH", "Beta AG" }, Spalte(liste, "Kunden_Name"));
+                Assert.Equal(new[] { "Beta AG", "Alpha GmbH", "Aaron" }, Spalte(liste, "Kunden_Name"));
             }
         }
 
@@ -304,6 +306,9 @@ namespace TelreNor.Tests
                 hauptfenster.GetType().GetField("LetzterNeuerPrüfling", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(hauptfenster, 4UL);
                 Rufe(hauptfenster, "AktualisiereMDIChildren", true, true);
                 Assert.Equal(new[] { "A0" }, Gewählt(liste, "Geraete_ID"));
+                Programm.Feld<Zuby.ADGV.AdvancedDataGridView>(liste, "dataGridView1").SortString = "[Geraete_ID] DESC";
+                Rufe(hauptfenster, "AktualisiereMDIChildren", false, true);
+                Assert.Equal(new[] { "B1", "A2", "A1", "A0" }, Spalte(liste, "Geraete_ID"));
             }
         }
 
