@@ -415,8 +415,8 @@ namespace TelreNor
         }
 
         /// <summary>
-        /// Sucht die offene Datenbank, in der die Spalte der Geraete-Tabelle den Wert hat (zuerst
-        /// die gewählte), und gleicht dort die Abteilungen ab.
+        /// Gleicht die Abteilungen in jeder offenen Datenbank ab, in der die Spalte der
+        /// Geraete-Tabelle den Wert hat (nach dem Einfügen kann eine andere als das Ziel gewählt sein).
         /// </summary>
         private void PrüfeAbteilungen(string Spalte, string Wert)
         {
@@ -428,10 +428,7 @@ namespace TelreNor
             {
                 AbstraktDatenbank db = new AbstraktDatenbank(d.Datei);
                 if (db.QueryRow("SELECT Geraete_Index FROM Geraete WHERE " + Spalte + " = @p0", Wert) != null)
-                {
                     DBTools.CheckDepartments(db);
-                    return;
-                }
             }
         }
 

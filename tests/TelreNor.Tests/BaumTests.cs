@@ -628,6 +628,8 @@ namespace TelreNor.Tests
             {
                 h.Konfiguration.MultiDatabase = true;
                 string b = MitDaten(temp, "Vorlage.db", "b.db"), abteilungen = "SELECT d.customerId, d.name, MIN(g.Geraete_Index) FROM Departments d LEFT JOIN Geraete g ON g.departmentId = d.id GROUP BY d.id ORDER BY 1, 2";
+                // a.db hat auch den Index, den ein nach b.db eingefügter Prüfling bekommt.
+                new AbstraktDatenbank(temp.Datei("a.db")).ExecuteNonQuery("INSERT INTO Geraete (Geraete_ID, Geraete_Kunden_Index) VALUES ('A5', 1)");
                 h.Datenbankname = b;
                 // Ein Prüfling der zweiten Datenbank zieht in eine neue Abteilung.
                 new AbstraktDatenbank(b).ExecuteNonQuery("UPDATE Geraete SET Geraete_ID = 'X1', Geraete_Abteilung = 'Keller' WHERE Geraete_ID = 'A1'");
@@ -635,6 +637,11 @@ namespace TelreNor.Tests
                 h.CheckDepartments("X1");
                 Assert.Equal(new[] { "1|Keller|1", "1|Werkstatt|2", "2|Büro|4" }, Spalte(b, abteilungen));
                 Assert.Equal(new[] { "1|Werkstatt|1", "2|Büro|4" }, Spalte(temp.Datei("a.db"), abteilungen));
+                Wähle(h, "a.db.Beta AG.Büro.B1");
+                Klick(h, "copyToolStripMenuItem_Click", Programm.Feld<object>(h, "copyToolStripMenuItem2"));
+                Wähle(h, "b.db.Alpha GmbH.Werkstatt");
+                Klick(h, "pToolStripMenuItem_Click");
+                Assert.Equal(new[] { "5|Werkstatt" }, Spalte(b, "SELECT g.Geraete_Index, d.name FROM Geraete g JOIN Departments d ON d.id = g.departmentId AND d.customerId = g.Geraete_Kunden_Index WHERE g.Geraete_Index = 5"));
             }
         }
 
