@@ -73,6 +73,7 @@ namespace TelreNor
                         {
                             frmdlg.checkBoxoutoforder.Checked = Convert.ToBoolean(datarow["AusserBetrieb"]);
                             frmdlg.comboBoxgebaude.Text = datarow["Gebaeude"].ToString();
+                            frmdlg.privatCheckBox.Checked = datarow["Geraete_Private_Anschaffung"] != DBNull.Value && Convert.ToBoolean(datarow["Geraete_Private_Anschaffung"]);
                             var sichtPruef = datarow["Geraete_Sichtpruefung"];
                             // The stored visual-inspection mode is 1 to 3 and maps to combo index
                             // 0 to 2. A non-int value, or one outside that range, counts as mode
@@ -211,6 +212,8 @@ namespace TelreNor
                                 frmdlg.checkBoxoutoforder.Checked = false;
                             if (frmdlg.comboBoxgebaude.Text != datarow["Gebaeude"].ToString())
                                 frmdlg.comboBoxgebaude.Text = "";
+                            if (frmdlg.privatCheckBox.Checked != (datarow["Geraete_Private_Anschaffung"] != DBNull.Value && Convert.ToBoolean(datarow["Geraete_Private_Anschaffung"])))
+                                frmdlg.privatCheckBox.Checked = false;
                             var sichtPruef = datarow["Geraete_Sichtpruefung"];
                             int sichtPruefInt3 = sichtPruef is int i ? i : 0;
                             if (sichtPruefInt3 < 1 || sichtPruefInt3 > 3)
@@ -236,7 +239,7 @@ namespace TelreNor
                         SetzeText(frmdlg.leiteranzahl, "");
                     if (frmdlg.Ausgangsspannung.Text != datarow["Geraete_U_Ausgang"].ToString())
                         SetzeText(frmdlg.Ausgangsspannung, "");
-                    if (selprueflingsintervall != Convert.ToInt16(datarow["Geraete_Pruefintervall"]))
+                    if (selprueflingsintervall != (datarow["Geraete_Pruefintervall"].ToString() == "" ? -1 : Convert.ToInt16(datarow["Geraete_Pruefintervall"])))
                         frmdlg.Prüfintervall.SelectedIndex = -1;  //nichts anzeigen
                 }
             }

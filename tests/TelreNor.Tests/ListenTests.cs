@@ -156,7 +156,9 @@ namespace TelreNor.Tests
             using (var temp = new TempOrdner())
             using (Mainform hauptfenster = MitDaten(temp, vorlage))
             {
-                new AbstraktDatenbank(temp.Datei(vorlage)).ExecuteNonQuery("UPDATE Geraete SET Geraete_Anz_Leiter = 3");
+                new AbstraktDatenbank(temp.Datei(vorlage)).ExecuteNonQuery("UPDATE Geraete SET Geraete_Anz_Leiter = 3, Geraete_Private_Anschaffung = 1");
+                // Ohne Prüfintervall sind beide markierten Zeilen; die Privatanschaffung bleibt bei allen.
+                new AbstraktDatenbank(temp.Datei(vorlage)).ExecuteNonQuery("UPDATE Geraete SET Geraete_Pruefintervall = NULL WHERE Geraete_ID <> 'B1'");
                 AllePrueflinge liste = Fenster<AllePrueflinge>(hauptfenster, "prüflingeToolStripMenuItem_Click");
                 Wähle(liste, 0, 1);
                 // Erst die Rückfrage, dann die Mehrfacheingabe: nur das ausgefüllte Feld wird geschrieben,
@@ -172,6 +174,7 @@ namespace TelreNor.Tests
                 Assert.Equal(new[] { "geprüft||500|Bohrmaschine|3", "geprüft|5|2000|Wasserkocher|3", "|2|30|Monitor|3" },
                     geräte.Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray.Select(Convert.ToString))));
                 Assert.Equal(new[] { "geprüft", "geprüft", "" }, Spalte(liste, "Geraete_Bemerkung"));
+                Assert.Equal(new[] { "True", "True", "True" }, db.Query("SELECT Geraete_Private_Anschaffung FROM Geraete ORDER BY Geraete_Index").Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])));
             }
         }
 
