@@ -995,7 +995,8 @@ namespace TelreNor
                                             // reset "first". Their output is only correct when
                                             // such a column is never the first column of the
                                             // table.
-                                            qry += "," + copyData[val];
+                                            string copied;
+                                            qry += "," + (copyData.TryGetValue(val, out copied) ? copied : "NULL");
                                         }
                                         else qry += "," + val;
                                         break;
@@ -1121,7 +1122,7 @@ namespace TelreNor
                 toDb.ExecuteNonQuery("CREATE TABLE Departments(id INTEGER, parentId INTEGER, customerId INTEGER, name NVARCHAR(50), PRIMARY KEY(id))");
 
                 toDb.ExecuteNonQuery("CREATE TABLE Systemdaten (" +
-                           "Datenbankversion INTEGER, MindestVersion_PC INTEGER, MindestVersion_Pruefgeraet INTEGER, AktuelleVersion_PC INTEGER, Reserver1 nvarchar(100), Reserve2 nvarchar(100), Reserve3 nvarchar(100), Reserve4 nvarchar(100), Reserve5 nvarchar(100), AktuelleVersion_Pruefgeraet INTEGER, UserAngezeigteGUIVersion INTEGER");
+                           "Datenbankversion INTEGER, MindestVersion_PC INTEGER, MindestVersion_Pruefgeraet INTEGER, AktuelleVersion_PC INTEGER, Reserver1 nvarchar(100), Reserve2 nvarchar(100), Reserve3 nvarchar(100), Reserve4 nvarchar(100), Reserve5 nvarchar(100), AktuelleVersion_Pruefgeraet INTEGER, UserAngezeigteGUIVersion INTEGER)");
 
                 toDb.ExecuteNonQuery(@"CREATE TABLE Grenzwerte (
                         Grenzwerte_Index INTEGER NOT NULL, Hash NVARCHAR(50), RSL_gw_rsl_701 REAL, RSL_gw_rsl_751 REAL, RSL_gw_rsl_544 REAL, RSL_gw_rslx REAL, RSL_gw_leit_laenge REAL, RSL_gw_leit_quersch REAL, RSL_gw_reserve1 REAL, RSL_gw_reserve2 REAL, RSL_gw_reserve3 REAL, RSL_gw_reserve4 REAL, RISO1_gw_sk1_701 REAL, RISO2_gw_sk1_701 REAL, RISO3_gw_sk1_701 REAL, RISO4_gw_sk1_701 REAL, RISO1_gw_sk2_701 REAL, RISO2_gw_sk2_701 REAL, RISO3_gw_sk2_701 REAL, RISO1_gw_sk3_701 REAL, RISO2_gw_sk3_701 REAL, RISO3_gw_sk3_701 REAL, RISO1_gw_sk1_751 REAL, RISO2_gw_sk1_751 REAL, RISO3_gw_sk1_751_b REAL, RISO3_gw_sk1_751_bf REAL, RISO3_gw_sk1_751_cf REAL, RISO4_gw_sk1_751 REAL, RISO1_gw_sk2_751 REAL, RISO2_gw_sk2_751 REAL, RISO3_gw_sk2_751_b REAL, RISO3_gw_sk2_751_bf REAL, RISO3_gw_sk2_751_cf REAL, RISO1_gw_sk1_544 REAL, RISO2_gw_sk1_544 REAL, RISO3_gw_sk1_544 REAL, RISO4_gw_sk1_544 REAL, RISO1_gw_sk2_544 REAL, RISO2_gw_sk2_544 REAL, RISO3_gw_sk2_544 REAL, RISO_gw_uiso REAL, RISO_gw_uiso_sek_pe REAL, RISO_gw_uiso_prim_sek REAL, RISO_gw_reserve1 REAL, RISO_gw_reserve2 REAL, RISO_gw_reserve3 REAL, RISO_gw_reserve4 REAL, IABL_gw_sk1_701 REAL, IABL_gw_sk1_544 REAL, IABL_gw_sk1_751 REAL, IABL_gw_sk2_751 REAL, IPABL_gw_sk1_bf_ac_751 REAL, IPABL_gw_sk1_cf_ac_751 REAL, IPABL_gw_sk1_bf_dc_751 REAL, IPABL_gw_sk1_cf_dc_751 REAL, IPABL_gw_sk2_bf_ac_751 REAL, IPABL_gw_sk2_cf_ac_751 REAL, IPABL_gw_sk2_bf_dc_751 REAL, IPABL_gw_sk2_cf_dc_751 REAL, IABL_gw_reserve1 REAL, IABL_gw_reserve2 REAL, IABL_gw_reserve3 REAL, IABL_gw_reserve4 REAL, IBER_gw_ib_701 REAL, IBER_gw_ib_544 REAL, IBER_gw_ib_544_ausg REAL, IBER_gw_reserve1 REAL, IBER_gw_reserve2 REAL, IBER_gw_reserve3 REAL, IBER_gw_reserve4 REAL, UA_gw_701 REAL, UA_gw_544_ac REAL, UA_gw_544_dc REAL, UA_gw_544_upeak REAL, UA_gw_544_u0_ac REAL, UA_gw_reserve1 REAL, UA_gw_reserve2 REAL, UA_gw_reserve3 REAL, RCD_gw_iausl REAL, RCD_gw_tausl_1I REAL, RCD_gw_tausl_5I REAL, RCD_gw_tausl_1_2I REAL, RCD_gw_u_ber REAL, RCD_gw_reserve1 REAL, RCD_gw_reserve2 REAL, RCD_gw_reserve3 REAL, RCD_gw_reserve4 REAL, KABEL_gw_leit_laenge REAL, KABEL_gw_leit_quersch REAL, KABEL_gw_anz_leiter REAL, KABEL_gw_r_leit REAL, KABEL_gw_reserve1 REAL, KABEL_gw_reserve2 REAL, KABEL_gw_reserve3 REAL, KABEL_gw_reserve4 REAL, GW_Testzeit_rsl INTEGER, GW_Testzeit_riso INTEGER, GW_Testzeit_iabl INTEGER, GW_Testzeit_pabl INTEGER, GW_Testzeit_iber INTEGER, GW_Testzeit_iber_ausg INTEGER, GW_Testzeit_funkt INTEGER, GW_Testzeit_pelv INTEGER, GW_Testzeit_u_schw INTEGER, GW_Testzeit_prcd INTEGER, GW_Testzeit_kabel INTEGER, GW_Testzeit_umpolung INTEGER, GW_Testzeit_reserve1 INTEGER, GW_Testzeit_reserve2 INTEGER, GW_Testzeit_reserve3 INTEGER, GW_Testzeit_reserve4 INTEGER ,PRIMARY KEY(Grenzwerte_Index))");
@@ -1602,12 +1603,19 @@ namespace TelreNor
                             string hash = gw["Hash"].ToString();
                             if (grenzWertHashes.AsEnumerable().Where(c => c.Field<string>("Hash").Equals(hash)).Count() == 0)
                             {
-                                // The admin limit-value row is inserted only when its index is
-                                // still free locally. Otherwise the procedure keeps the admin
-                                // index, even though that index points to a different local set.
+                                // The admin limit-value row is inserted under its own index when
+                                // that index is still free locally. Otherwise it is inserted under
+                                // the next free local index and the procedure points there.
                                 if (long.Parse(db.GetValue<object>("SELECT COUNT(Grenzwerte_Index) FROM Grenzwerte WHERE Grenzwerte_Index = " + gw["Grenzwerte_Index"]).ToString()) == 0)
                                 {
                                     db.InsertRow(gw, "Grenzwerte");
+                                }
+                                else
+                                {
+                                    long newIndex = long.Parse(db.GetValue<object>("SELECT MAX(Grenzwerte_Index) FROM Grenzwerte").ToString()) + 1;
+                                    gw["Grenzwerte_Index"] = newIndex;
+                                    db.InsertRow(gw, "Grenzwerte");
+                                    mssqlRow["Grenzwerte_Index"] = newIndex;
                                 }
                             }
                             else
