@@ -412,12 +412,19 @@ namespace TelreNor.Data
 
         public Grenzwerte(bool isDefaultHash, Prüfablauf p)
         {
+            Prüfablauf = p;
             if (isDefaultHash)
             {
                 // The default record always comes from the admin database, not the current
                 // database.
                 DataRow = Program.AdminDb.Query("SELECT * FROM Grenzwerte WHERE Hash = 'DEFAULT'").Rows[0];
                 IsNew = false;
+            }
+            else
+            {
+                DataRow = DataTable.NewRow();
+                IsNew = true;
+                SetDefaults();
             }
         }
 
