@@ -86,9 +86,10 @@ public class Prüfablauf
         // can be one character longer than that limit.
         Pruefung_Name = p.Pruefung_Name + Localization.getString("copy_from") is { Length: var length } && length > Forms.PrüfabläufeForm.MaxTestNameLength ? p.Pruefung_Name : Localization.getString("copy_from") + " " + p.Pruefung_Name;
 
-        // Pruefung_Ablauf2 is not copied, so the copy starts without the VDE701/VDE702 bits; the
-        // VDE701702 and the other defaults set below are OR-ed onto the copied mask.
+        // Both masks are copied, so the copy keeps the VDE701/VDE702 bits; the VDE701702, Sicht
+        // and Anschluss defaults set below are OR-ed onto the copied mask.
         Pruefung_Ablauf = p.Pruefung_Ablauf;
+        Pruefung_Ablauf2 = p.Pruefung_Ablauf2;
         Ungueltig = false;
         Pruefung_SK = p.Pruefung_SK;
         Pruefung_Nr = NextId;
@@ -97,7 +98,7 @@ public class Prüfablauf
         Grenzwerte_Index = null;
         Individuell = false;
         VDE701702 = true;
-        SK1 = true;
+        SK1 = p.SK1;
         Sicht = true;
         Anschluss = true;
     }
@@ -666,8 +667,8 @@ public class Prüfablauf
     
     public void SaveGrenzwerteIndex()
     {
-        // Always writes NULL, whatever Grenzwerte_Index holds.
-        Mainform.Instance.AktuelleDatenbank.ExecuteSQL("UPDATE Pruefung SET Grenzwerte_Index = NULL WHERE Pruefung_ID = " + Pruefung_ID);
+        // Writes NULL when Grenzwerte_Index holds no value.
+        Mainform.Instance.AktuelleDatenbank.ExecuteSQL("UPDATE Pruefung SET Grenzwerte_Index = " + (Grenzwerte_Index?.ToString() ?? "NULL") + " WHERE Pruefung_ID = " + Pruefung_ID);
     }
 
     public void Delete()

@@ -178,7 +178,7 @@ namespace TelreNor.Tests
                     Klick(f, "copyButton_Click");
                     // Eigene Grenzwerte des Originals entfernen.
                     new AbstraktDatenbank(h.GewählteDatenbank.Datei).ExecuteNonQuery("UPDATE Pruefung SET Grenzwerte_Index = 1 WHERE Pruefung_ID = 1000000");
-                    // Die Kopie (SK I) steht vor dem Original.
+                    // Das Original wird in der Liste gesucht.
                     DataGridView abläufe = Feld<DataGridView>(f, "testsDataGridView");
                     Wähle(abläufe, abläufe.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[0].Value) == 1000000).Index);
                     Assert.Equal(1000000, form.Prüfablauf.Pruefung_ID);
@@ -194,10 +194,10 @@ namespace TelreNor.Tests
                 Assert.Equal(new[] { "" }, ohneGrenzwerte);
                 Assert.Equal(Localization.getString("CustomTestDelete") + Localization.getString("CustomDeleteUsed"), meldung);
                 // Die Kopie hat die Schritte des Originals (VDE 0751, SK II, ohne Sichtprüfung) und dazu die Vorgaben
-                // VDE 701/702, SK I, Sicht- und Anschlussprüfung (ODER-verknüpft); Nummer und Name sind neu.
+                // VDE 701/702, Sicht- und Anschlussprüfung (ODER-verknüpft); sie bleibt SK II, Nummer und Name sind neu.
                 ulong maske = ulong.Parse(original[0].Split('|')[0]);
                 Assert.True(new Prüfablauf(maske) is var o && o.VDE751 && o.SK2 && !o.Sicht && !o.VDE701702 && !o.SK1);
-                Assert.Equal(new[] { "1000001|" + Localization.getString("copy_from") + " " + Localization.getString("new_Test") + "|" + (maske | 1 | 2 | 1UL << 21 | 1UL << 24) + "|1" },
+                Assert.Equal(new[] { "1000001|" + Localization.getString("copy_from") + " " + Localization.getString("new_Test") + "|" + (maske | 1 | 2 | 1UL << 24) + "|2" },
                     Zeilen(h, "SELECT Pruefung_ID, Pruefung_Name, Pruefung_Ablauf, Pruefung_SK FROM Pruefung WHERE Pruefung_ID >= 1000000"));
                 Assert.Equal(new[] { "||" }, Zeilen(h, "SELECT Geraete_Pruefablauf, Geraete_VDE, Geraete_SK FROM Geraete"));
             }
