@@ -551,6 +551,7 @@ namespace TelreNor.Forms
                                                 {
                                                     updateExistinRow = true;
                                                     existDevRow = Db.QueryRow("SELECT * FROM Geraete WHERE Geraete_Index = " + newId + " AND Geraete_ID = '" + escapedDevId + "'");
+                                                    existingId = newId;
                                                 }
                                                 // Every new or taken-over device gets its question
                                                 // links and threshold list rewritten.
@@ -610,7 +611,7 @@ namespace TelreNor.Forms
                                                         DataRow thRow = node.Db.QueryRow("SELECT * FROM Grenzwerte WHERE Grenzwerte_Index = " + device["ThresholdListId"].ToString());
                                                         try
                                                         {
-                                                            if (isNewDevice || existDevRow["ThresholdListId"] != device["ThresholdListId"])
+                                                            if (isNewDevice || existDevRow["ThresholdListId"].ToString() != device["ThresholdListId"].ToString())
                                                             {
                                                                 // Each copied threshold list gets MAX+1 of the
                                                                 // current table, or 1 when the table is empty, and
@@ -683,16 +684,18 @@ namespace TelreNor.Forms
                                                         try
                                                         {
                                                             if (Db.IsSqLite)
-                                                                Db.InsertRow(result, "Ergebnisse");
+                                                                Db.InsertRow(result, "Ergebnisse", resultcolumnExclusions);
                                                             else
                                                             {
                                                                 Db.ExecuteSQL("ALTER TABLE Ergebnisse ALTER COLUMN Ergebnisse_Index IDENTITY(" + resultIndex + ", 1)");
-                                                                Db.InsertRow(result, "Ergebnisse", new List<string>() { "Ergebnisse_Index" });
+                                                                Db.InsertRow(result, "Ergebnisse", resultcolumnExclusions);
                                                             }
                                                         }
                                                         catch (Exception ex)
                                                         {
                                                             MessageBox.Show(ex.ToString());
+                                                            bittewartenwindow.Progress++;
+                                                            continue;
                                                         }
                                                         if (Db.IsSqLite)
                                                         {

@@ -296,6 +296,33 @@ namespace TelreNor.Tests
             }
         }
 
+        // A device that the target holds under the same index and ID for another customer is, on Yes, given to the
+        // merged customer and keeps the merged results.
+        [Fact]
+        public void ZusammenführenÜbernimmtDenPrüflingDesAnderenKundenMitSeinenErgebnissen()
+        {
+            using (var temp = new TempOrdner())
+            {
+                string ziel = Testdatenbank(temp, "ziel.db"), quelle = temp.Kopie("Vorlage.db", "quelle.db");
+                Ausführen(quelle,
+                    "INSERT INTO Kunden (Kunden_Index, Kunden_Name, Aenderungsdatum) VALUES (1, 'Neu AG', '2024-04-01 10:00:00')",
+                    "INSERT INTO Geraete (Geraete_Index, Geraete_ID, Geraete_Kunden_Index, Geraete_Pruefdatum, Aenderungsdatum) VALUES (5, 'A1', 1, '2024-04-01', '2024-04-01 10:00:00')",
+                    "INSERT INTO Ergebnisse (Ergebnisse_Index, Ergebnisse_Geraete_Index, Ergebnisse_Datum) VALUES (1, 5, '2024-06-01 09:00:00')");
+                using (var f = Hauptfenster(ziel))
+                using (new Dialoge((x, m) =>
+                {
+                    if (m != null)
+                        return m == Localization.getString("createBackup") ? DialogResult.No : DialogResult.Yes;
+                    Programm.Feld<TreeView>(x, "fileTreeView").Nodes.Add(new AddDataForm.FileNode(quelle));
+                    Programm.Feld<Button>(x, "mergeButton").PerformClick();
+                    return DialogResult.OK;
+                }))
+                    Klick(f, "mergeDatabaseToolStripMenuItem");
+                Assert.Equal(new[] { "5 A1 8", "9 B1 7" }, Zeilen(ziel, GERAETE));
+                Assert.Equal(new[] { "4 5", "8 9", "9 5" }, Zeilen(ziel, ERGEBNISSE));
+            }
+        }
+
         // Backup of the database chosen in the tree (the first of two open ones), then restored: it is open again.
         [Fact]
         public void SicherungWiederherstellenErsetztUndÖffnetDieGewählteDatenbank()
