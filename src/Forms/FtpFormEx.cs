@@ -376,7 +376,10 @@ namespace TelreNor.Forms
                 {
                     // The renamed file stays in the current folder. Only the name typed in the
                     // dialog changes.
-                    File.Move(LocalSelectedObject.FullPath, LocalPath + targetWindow.FileName);
+                    if (LocalSelectedObject.IsDirectory)
+                    { Directory.Move(LocalSelectedObject.FullPath, LocalPath + targetWindow.FileName); }
+                    else
+                    { File.Move(LocalSelectedObject.FullPath, LocalPath + targetWindow.FileName); }
                 }
                 LocalRefreshDirectory();
             }
@@ -473,7 +476,7 @@ namespace TelreNor.Forms
                 rowTrimmed = rowTrimmed.Substring(7, rowTrimmed.Length - 7).Trim();
                 // Directory markers are matched without regard to case. The name starts after the
                 // 5-character marker.
-                if (rowTrimmed.Substring(0, 5).ToLower() == "<dir>")
+                if (rowTrimmed.StartsWith("<dir>", StringComparison.OrdinalIgnoreCase))
                 {
                     dir = "DIR";
                     rowTrimmed = rowTrimmed.Substring(5, rowTrimmed.Length - 5).Trim();
@@ -535,6 +538,10 @@ namespace TelreNor.Forms
                     MessageBox.Show(Localization.getString("schreibschutz"));
                 }
             }
+            if (e.Error != null || e.Cancelled)
+            {
+                RemoveIncomplete(downloadDictionary);
+            }
             // The local view is refreshed only once every tracked download has all its bytes,
             // which is when key equals value. Clearing then frees their slots in
             // RunningWebclients.
@@ -542,6 +549,15 @@ namespace TelreNor.Forms
             {
                 LocalRefreshDirectory();
                 downloadDictionary.Clear();
+            }
+            RunningDownloads = downloadDictionary.Count;
+        }
+
+        private static void RemoveIncomplete(Dictionary<long, long> transfers)
+        {
+            foreach (var key in transfers.Where(kvp => kvp.Key != kvp.Value).Select(kvp => kvp.Key).ToList())
+            {
+                transfers.Remove(key);
             }
         }
 
@@ -568,6 +584,11 @@ namespace TelreNor.Forms
         /// <param name="e">The <see cref="System.Net.UploadFileCompletedEventArgs" /> instance containing the event data.</param>
         private void FtpClient_UploadCompleted(object sender, UploadFileCompletedEventArgs e)
         {
+            if (e.Error != null || e.Cancelled)
+            {
+                if (e.Error != null) { MessageBox.Show(e.Error.Message); }
+                RemoveIncomplete(UploadDictionary);
+            }
             // Same rule as for downloads: refresh and clear only when every upload reports all its
             // bytes sent.
             if (UploadDictionary.All(kvp => kvp.Key == kvp.Value))
@@ -575,6 +596,7 @@ namespace TelreNor.Forms
                 RemoteRefreshDirectory();
                 UploadDictionary.Clear();
             }
+            RunningUploads = UploadDictionary.Count;
         }
 
         /// <summary>
@@ -590,7 +612,8 @@ namespace TelreNor.Forms
             {
                 // Combined progress over all tracked uploads. Sent 500 of 1000 plus 1500 of 3000
                 // gives 2000 * 100 / 4000 = 50. Math.Min keeps the bar within its 0 to 100 range.
-                var progress = Math.Min(100, (int)((UploadDictionary.Values.Sum() * 100) / UploadDictionary.Keys.Sum()));
+                var totalBytes = UploadDictionary.Keys.Sum();
+                var progress = totalBytes == 0 ? 0 : Math.Min(100, (int)((UploadDictionary.Values.Sum() * 100) / totalBytes));
                 // The update is marshalled to the UI thread. When all uploads are complete, the
                 // bar is reset to 0 rather than left at 100.
                 this.BeginInvoke(new Action(() =>
@@ -890,13 +913,14 @@ namespace TelreNor.Forms
                     DataGridView.HitTestInfo hittestInfo = remoteDataGridView.HitTest(clientPoint.X, clientPoint.Y);
                     // The local FullPath is the source, and the remote name is built from the
                     // current RemotePath.
-                    Upload(entry.FullPath, RemotePath + entry.Filename);
+                    if (entry != null) { Upload(entry.FullPath, RemotePath + entry.Filename); }
                 }
             }
         }
 
         private void remoteDataGridView_MouseDown(object sender, MouseEventArgs e)
         {
+            _senderDGV = sender;
             DataGridView.HitTestInfo hittestInfo = remoteDataGridView.HitTest(e.X, e.Y);
             if (hittestInfo.RowIndex != -1 && hittestInfo.ColumnIndex != -1)
             {
@@ -959,7 +983,7 @@ namespace TelreNor.Forms
                     DataGridView.HitTestInfo hittestInfo = localDataGridView.HitTest(clientPoint.X, clientPoint.Y);
                     // For remote entries, FullPath is RemotePath + name as built in
                     // RemoteParseDirectory, so it is a complete FTP URL.
-                    Download(entry.FullPath);
+                    if (entry != null) { Download(entry.FullPath); }
                 }
             }
         }
