@@ -208,7 +208,7 @@ namespace TelreNor.Forms
                 AbstrakterDataReader drFest = new AbstrakterDataReader(Mainform.PrüfablaufFestDatenbank);
                 try
                 {
-                    drFest.ExecuteReader("Select *, Ungueltig AS Expr1 FROM Pruefung where Ungueltig=0)");
+                    drFest.ExecuteReader("Select *, Ungueltig AS Expr1 FROM Pruefung where (Ungueltig=0)");
 
                     while (drFest.Read())
                     {
@@ -741,7 +741,7 @@ WHERE " + filter + " order by SK,Nr");
             p.Prcd100mA = p.Prcd.Allow100mA && this.prcd100mAradioButton.Checked;
             p.Prcd300mA = p.Prcd.Allow300mA && this.prcd300mAradioButton.Checked;
 
-            p.Individuell = false;
+            p.Individuell = this.isIndividualCheckBox.Checked;
 
             p.Save();
             this.Dirty = false;
