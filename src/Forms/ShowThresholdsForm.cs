@@ -401,7 +401,7 @@ namespace TelreNor.Forms
                 tmp = tmp && CheckLong(GW_Testzeit_pelvTextBox, min, max);
                 tmp = tmp && CheckLong(GW_Testzeit_prcdTextBox, min, max);
                 tmp = tmp && CheckLong(GW_Testzeit_risoTextBox, min, max);
-                tmp = tmp && CheckLong(GW_Testzeit_rslTextBox, min, max);
+                tmp = tmp && CheckLong(GW_Testzeit_umpolungTextBox, min, max);
                 tmp = tmp && CheckLong(GW_Testzeit_u_schwTextBox, min, max);
 
                 return tmp;
