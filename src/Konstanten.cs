@@ -76,7 +76,7 @@ namespace TelreNor
 		/// files.
 		/// </summary>
 		public const string DB_MINDESTVERSIONPC = "MindestVersion_PC";
-		public const string DB_AKTVERSIONPC = "MindestVersion_PC";
+		public const string DB_AKTVERSIONPC = "AktuelleVersion_PC";
 
 
         /// <summary>
