@@ -300,9 +300,8 @@ namespace TelreNor
                     LokaleNode.Nodes.Add(b["Ergebnisse_Datum"].ToString());
                 tmp2.ImageIndex = 5;
                 tmp2.SelectedImageIndex = 5;
-                // Unlike Fülleprüfdatum, this method has no DBNull guard. A NULL in
-                // Ergebnisse_Pruefablauf_Ok makes Convert.ToUInt64 throw.
-                ulong fehler = Convert.ToUInt64(b["Ergebnisse_Pruefablauf_Ok"]);
+                // As in Fülleprüfdatum, a NULL in Ergebnisse_Pruefablauf_Ok counts as 0.
+                ulong fehler = b["Ergebnisse_Pruefablauf_Ok"] is DBNull ? 0 : Convert.ToUInt64(b["Ergebnisse_Pruefablauf_Ok"]);
                 if (fehler != 0)
                 {
                     tmp2.ForeColor = Color.Red;
@@ -519,8 +518,8 @@ namespace TelreNor
             edituser.Kundenrufnummer.Text = dbRow["Kunden_Rufnummer"].ToString();
             try
             {
-                // Reading a missing column throws. In that case the number field is disabled, but
-                // the write further down still assigns the column.
+                // Reading a missing column throws. In that case the number field is disabled, and
+                // the write further down skips the column.
                 edituser.Nummer.Text = dbRow["Kunden_Nummer"].ToString();
             }
             catch (Exception)
@@ -554,7 +553,8 @@ namespace TelreNor
                 dbRow["Ansprechpartner_Rufnummer"] = edituser.AnsprechpartnerRufnummer.Text;
                 dbRow["Ansprechpartner_Email"] = edituser.Ansprechemail.Text;
                 dbRow["Aenderungsdatum"] = mindatetime.ToString(Program.SQLiteDateTimeFormat);
-                dbRow["Kunden_Nummer"] = edituser.Nummer.Text;
+                if (dbRow.Table.Columns.Contains("Kunden_Nummer"))
+                    dbRow["Kunden_Nummer"] = edituser.Nummer.Text;
                 adb.UpDateTablewithRow(dbRow, "Kunden", "Kunden_Index =" + dbRow["Kunden_Index"]);
                 AktualisiereMDIChildren(true, true);
                 treeNode = treeView1.SelectedNode;
@@ -626,7 +626,7 @@ namespace TelreNor
         {
             bool USBWarnung = Myregistry.ReadBool("Allgemein", "USBWarnung", true);
             // Database errors are muted while the dialog is open. If the dialog is cancelled,
-            // ShowErrors stays false.
+            // ShowErrors is set back to true.
             AbstraktDatenbank.ShowErrors = false;
             ChooseDatabaseFileDialog.FileName = GewählteDatenbank.Datei;
             if (ChooseDatabaseFileDialog.ShowDialog() == DialogResult.OK)
@@ -661,6 +661,7 @@ namespace TelreNor
                 return true;
             }
 
+            AbstraktDatenbank.ShowErrors = true;
             return false;
         }
 

@@ -153,6 +153,10 @@ namespace TelreNor.Tests
                 string a = temp.Kopie("Vorlage.db", "a.db"), b = Testdatenbank(temp, "b.sdf"), c = temp.Kopie("Vorlage.db", "c.db");
                 using (var f = Hauptfenster(a))
                 {
+                    // Abbrechen: Datenbankfehler werden danach wieder gemeldet.
+                    using (new Dialoge((d, m) => DialogResult.Cancel))
+                        Klick(f, "datenbankWählenToolStripMenuItem");
+                    Assert.True(AbstraktDatenbank.ShowErrors);
                     using (new Dialoge((d, m) => Wähle(Programm.Feld<OpenFileDialog>(f, "ChooseDatabaseFileDialog"), b, c)))
                         Klick(f, "datenbankWählenToolStripMenuItem");
                     Assert.Equal(new[] { a, b, c }, f.DatenbankListe.Select(d => d.Datei));
