@@ -197,9 +197,11 @@ namespace TelreNor
                 row["Geraete_Pruefoptionen"] = 0;
                 row["Geraete_Pruefablauf"] = Prüfungsindex;
 
+                bool gespeichert = false;
                 try
                 {
                     db.InsertNewTableRow(row, "Geraete", "");
+                    gespeichert = true;
                     // The new device is taken to be the one with the highest Geraete_Index. This
                     // only holds while nothing else inserts into Geraete between the insert and
                     // this query.
@@ -251,10 +253,15 @@ namespace TelreNor
                     }
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
                     System.Windows.Forms.Cursor.Current = Cursors.Default;
-
+                    if (!gespeichert)
+                    {
+                        MessageBox.Show(ex.Message);
+                        BaueTreeviewAuf();
+                        return;
+                    }
                 }
 
                 // Runs after the insert so that the department check sees the stored device.
