@@ -728,9 +728,9 @@ namespace TelreNor
                 #endregion
 
                 #region Generaiton2
-                if (File.Exists(Path.Combine(BackupFolder, Filename + "Backup_6DaysAgo" + Extensiton)))
+                if (File.Exists(Path.Combine(BackupFolder, Filename + "Backup_1WeeksAgo" + Extensiton)))
                 {
-                    DateTime days0date = File.GetLastWriteTime(Path.Combine(BackupFolder, Filename + "Backup_6DaysAgo" + Extensiton)).Date;
+                    DateTime days0date = File.GetLastWriteTime(Path.Combine(BackupFolder, Filename + "Backup_1WeeksAgo" + Extensiton)).Date;
                     if (days0date.AddDays(7) > DateTime.Now.Date) return;
                 }
 
@@ -758,9 +758,9 @@ namespace TelreNor
 
                 #region Generation 3
 
-                if (File.Exists(Path.Combine(BackupFolder, Filename + "Backup_3WeeksAgo" + Extensiton)))
+                if (File.Exists(Path.Combine(BackupFolder, Filename + "Backup_1MonthAgo" + Extensiton)))
                 {
-                    DateTime days0date = File.GetLastWriteTime(Path.Combine(BackupFolder, Filename + "Backup_3WeeksAgo" + Extensiton)).Date;
+                    DateTime days0date = File.GetLastWriteTime(Path.Combine(BackupFolder, Filename + "Backup_1MonthAgo" + Extensiton)).Date;
                     if (days0date.Date.AddMonths(1) > DateTime.Now) return;
                 }
                 
