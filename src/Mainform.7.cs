@@ -239,16 +239,16 @@ namespace TelreNor
                 {
                     string test;
                     test = dataset.Tables[0].Rows[0]["Geraete_ID"].ToString();
+                    string basis = test.Length > 15 ? test.Substring(0, 15) : test;
+                    if (test.Length > 20) test = test.Substring(0, 20);
 
                     for (int i = 0; i < 9999; i++)
                     {
-                        // Here the suffix is appended to the previous attempt, not to the base ID,
-                        // so the ID grows each round. "X" can become "X.0000", then "X.0000.0001",
-                        // and so on. The length cap that follows cuts it back to 20 characters,
-                        // and the cut value is not checked for uniqueness again.
+                        // Each attempt adds the suffix to the base ID, shortened so the result
+                        // fits in 20 characters, so the value checked is the value stored.
                         if (Zieldatenbank.QueryRow("Select * from Geraete WHERE Geraete_ID = '" + SqlText(test) + "' AND Geraete_Kunden_Index = " + NeueCustomerID) == null)
                             break;
-                        test = test + "." + i.ToString("D4");
+                        test = basis + "." + i.ToString("D4");
                     }
                     dataset.Tables[0].Rows[0]["Geraete_ID"] = test;
                 }
@@ -358,9 +358,10 @@ namespace TelreNor
         public long DeepClonePrüfling(bool ÄndereID, long Prüflingsnummer, string Datenbankdatei, string ZielDatei, long neuerKundenindex, bool ÄndereAbteilung, string NeueAbteilung, bool ÄnderPüfdatum, string neuesGebäude)
         {
             // The device is cloned first, because its new index is what the results must point to.
-            // If the clone returns -1, the results are still copied and point to -1.
+            // If the clone returns -1, no results are copied.
             long GerätsSchl = ClonePrüfling(ÄndereID, Prüflingsnummer, Datenbankdatei, ZielDatei, false, true, neuerKundenindex, ÄndereAbteilung, NeueAbteilung, true, ÄnderPüfdatum, neuesGebäude);
-            CloneErgebnisse(Prüflingsnummer, GerätsSchl, Datenbankdatei, ZielDatei);
+            if (GerätsSchl != -1)
+                CloneErgebnisse(Prüflingsnummer, GerätsSchl, Datenbankdatei, ZielDatei);
             return GerätsSchl;
            
         }
