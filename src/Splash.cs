@@ -145,7 +145,10 @@ namespace TelreNor
 
             // An interval of 1 means no fade was requested, so the form closes at once.
             if (fadeTimer.Interval == 1)
+            {
                 e.Cancel = false;
+                Instance = null;
+            }
             else if (Application.OpenForms.Count > 1)
             {
                 // With other forms open, each close attempt is cancelled and lowers opacity by
