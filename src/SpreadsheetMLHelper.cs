@@ -452,14 +452,13 @@ namespace TelreNor
                     // gives Ja and 2 gives Nein.
                     if (Spaltenreferenz == Prozerr)
                     {
-                        // ToString is called here without a null check, so every cell in this
-                        // column needs a value. DBNull yields empty text and takes the empty
-                        // branch.
-                        if (dataGridView1.Rows[rowinxpro].Cells[Spaltenreferenz].Value.ToString() == "0")
+                        // Convert.ToString turns a null value or DBNull into empty text, which
+                        // takes the empty branch.
+                        if (Convert.ToString(dataGridView1.Rows[rowinxpro].Cells[Spaltenreferenz].Value) == "0")
                             rowXML[dataGridView1.Columns[Spaltenreferenz].HeaderText] = Localization.getString("Ja");
                         else
                         {
-                            if (dataGridView1.Rows[rowinxpro].Cells[Spaltenreferenz].Value.ToString().Equals(""))
+                            if (Convert.ToString(dataGridView1.Rows[rowinxpro].Cells[Spaltenreferenz].Value).Equals(""))
                                 rowXML[dataGridView1.Columns[Spaltenreferenz].HeaderText] = "";
                             else
                                 rowXML[dataGridView1.Columns[Spaltenreferenz].HeaderText] = Localization.getString("Nein");
