@@ -173,7 +173,9 @@ internal class ThresholdList {
         RISO1_gw_sk2_701 = ConvertToDouble(dr[nameof(RISO1_gw_sk2_701)]);  // .Double
         RISO2_gw_sk2_701 = ConvertToDouble(dr[nameof(RISO2_gw_sk2_701)]);  // .Double
         RISO3_gw_sk2_701 = ConvertToDouble(dr[nameof(RISO3_gw_sk2_701)]);  // .Double
+        RISO1_gw_sk3_701 = ConvertToDouble(dr[nameof(RISO1_gw_sk3_701)]);  // .Double
         RISO2_gw_sk3_701 = ConvertToDouble(dr[nameof(RISO2_gw_sk3_701)]);  // .Double
+        RISO3_gw_sk3_701 = ConvertToDouble(dr[nameof(RISO3_gw_sk3_701)]);  // .Double
         RISO1_gw_sk1_751 = ConvertToDouble(dr[nameof(RISO1_gw_sk1_751)]);  // .Double
         RISO2_gw_sk1_751 = ConvertToDouble(dr[nameof(RISO2_gw_sk1_751)]);  // .Double
         RISO3_gw_sk1_751_b = ConvertToDouble(dr[nameof(RISO3_gw_sk1_751_b)]);  // .Double
@@ -305,7 +307,9 @@ internal class ThresholdList {
         if (RISO1_gw_sk2_701 != that.RISO1_gw_sk2_701) return false;
         if (RISO2_gw_sk2_701 != that.RISO2_gw_sk2_701) return false;
         if (RISO3_gw_sk2_701 != that.RISO3_gw_sk2_701) return false;
+        if (RISO1_gw_sk3_701 != that.RISO1_gw_sk3_701) return false;
         if (RISO2_gw_sk3_701 != that.RISO2_gw_sk3_701) return false;
+        if (RISO3_gw_sk3_701 != that.RISO3_gw_sk3_701) return false;
         if (RISO1_gw_sk1_751 != that.RISO1_gw_sk1_751) return false;
         if (RISO2_gw_sk1_751 != that.RISO2_gw_sk1_751) return false;
         if (RISO3_gw_sk1_751_b != that.RISO3_gw_sk1_751_b) return false;
