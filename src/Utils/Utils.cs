@@ -50,7 +50,7 @@ namespace Utils
                 i3 = versionNr.IndexOf(".", i2 + 1);
                 var s = versionNr.Substring(i1 + 1, i2 - i1 - 1) + versionNr.Substring(i2 + 1, i3 - i2 - 1);
                 versionNr = (versionNr.Substring(0, i1) + s);
-                return (Convert.ToInt16(versionNr));
+                return (Convert.ToInt32(versionNr));
             }
         }
         public static bool isBeta()
