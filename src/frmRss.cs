@@ -60,11 +60,11 @@ namespace TelreNor
                 rssData rd = new rssData
                 {
                     subject = sni.Title.Text,
-                    picture = ((MediaRssItem)sni).ContentNodes[0].Url.OriginalString,
+                    picture = ((MediaRssItem)sni).ContentNodes.Select(c => c.Url.OriginalString).FirstOrDefault(),
 
                     publishDate = sni.PublishDate.DateTime,
                     date = sni.PublishDate.DateTime.Date.ToString("dd/MM/yyyy"),
-                    summary = sni.Summary.Text,
+                    summary = sni.Summary != null ? sni.Summary.Text : "",
                     url = sni.Id
                 };
                 rssDataList.Add(rd);
@@ -155,6 +155,8 @@ namespace TelreNor
 
         private void webBrowser1_Navigating(object sender, WebBrowserNavigatingEventArgs e)
         {
+            if (e.Url == null || e.Url.Scheme == "about")
+                return;
             e.Cancel = true;
             openInBrowser(e.Url.ToString());
         }
@@ -256,6 +258,7 @@ namespace TelreNor
 			webBrowser1.Name = "webBrowser1";
             webBrowser1.ScriptErrorsSuppressed = true;
             webBrowser1.ScrollBarsEnabled = false;
+            webBrowser1.Navigating += webBrowser1_Navigating;
 			// 
 			// linkLabel1
 			// 
