@@ -765,7 +765,7 @@ namespace TelreNor
             eingabeformular.NächstePrüfung.Value = LeseDatum(row["Geraete_Datum_Naechste_Pruefung"]) ?? DateTime.Now;
             try
             {
-                eingabeformular.Prüfintervall.SelectedIndex = Intervallposition(Convert.ToInt32(row["Geraete_Pruefintervall"]));
+                eingabeformular.Prüfintervall.SelectedIndex = Intervallposition(row["Geraete_Pruefintervall"] is DBNull ? 0 : Convert.ToInt32(row["Geraete_Pruefintervall"]));
                 eingabeformular.typeTextBox.Text = row["Geraete_Typ"].ToString();
                 eingabeformular.modelTextBox.Text = row["Geraete_Modell"].ToString();
                 eingabeformular.privatCheckBox.Checked = Convert.ToBoolean(row["Geraete_Private_Anschaffung"]);

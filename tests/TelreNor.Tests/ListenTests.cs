@@ -139,11 +139,13 @@ namespace TelreNor.Tests
             using (var temp = new TempOrdner())
             using (Mainform hauptfenster = MitDaten(temp, "Vorlage.db"))
             {
+                // Ohne Prüfintervall: Typ und Privatanschaffung bleiben.
+                new AbstraktDatenbank(temp.Datei("Vorlage.db")).ExecuteNonQuery("UPDATE Geraete SET Geraete_Pruefintervall = NULL, Geraete_Typ = 'T1', Geraete_Private_Anschaffung = 1 WHERE Geraete_ID = 'B1'");
                 AllePrueflinge liste = Fenster<AllePrueflinge>(hauptfenster, "prüflingeToolStripMenuItem_Click");
                 Wähle(liste, 2);
                 Programm.BeimNächstenDialog(f => { ((Prüflingseingabe)f).Bemerkung.Text = "Bildröhre"; return DialogResult.OK; });
                 Rufe(liste, "dataGridView1_CellDoubleClick", null, new DataGridViewCellEventArgs(0, 2));
-                Assert.Equal("Bildröhre", Wert(hauptfenster, "SELECT Geraete_Bemerkung FROM Geraete WHERE Geraete_ID = 'B1'"));
+                Assert.Equal("Bildröhre|T1|1", Wert(hauptfenster, "SELECT Geraete_Bemerkung || '|' || Geraete_Typ || '|' || Geraete_Private_Anschaffung FROM Geraete WHERE Geraete_ID = 'B1'"));
                 Assert.Equal(new[] { "", "", "Bildröhre" }, Spalte(liste, "Geraete_Bemerkung"));
             }
         }
