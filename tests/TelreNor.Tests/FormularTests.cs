@@ -56,7 +56,7 @@ namespace TelreNor.Tests
             }
         }
 
-        // Alle Schlüssel, die die Drucke (AllePrueflinge, Mainform.8, alleErgebnisse) übersetzen lassen.
+        // Alle Schlüssel, die die Drucke (AllePrueflinge, Mainform.Datenbanken, alleErgebnisse) übersetzen lassen.
         static readonly string[] DruckSchluessel = {
             "strDeviceList", "strCustomer", "strDesignation", "strManufacturer", "strDepartement", "strTest", "strNextTest",
             "strId", "Page", "TestProtocolForElectricalDevices", "strDevice", "strSerialNumber", "strTestDate",
