@@ -30,9 +30,9 @@ namespace TelreNor
                 WebClient webClient2 = new System.Net.WebClient();
 
 
-                strDownloadADR = "http://updates.example/softwareupdates/HT700_RCD_ARC/Updates/UpdateJob.txt";
+                strDownloadADR = "https://updates.example/softwareupdates/HT700_RCD_ARC/Updates/UpdateJob.txt";
                 if (Plusversion)                    
-                    strDownloadADR ="http://updates.example/softwareupdates/HT700PLUS_RCD_ARC/Updates/UpdateJob.txt";
+                    strDownloadADR ="https://updates.example/softwareupdates/HT700PLUS_RCD_ARC/Updates/UpdateJob.txt";
 
                 try
                 {
@@ -76,9 +76,9 @@ namespace TelreNor
                             try
                             {
                                 if (Plusversion)
-                                    webClient2.DownloadFile("http://updates.example/softwareupdates/HT700PLUS_RCD_ARC/Updates/" + UpdateDateiname, SavedFilename);
+                                    webClient2.DownloadFile("https://updates.example/softwareupdates/HT700PLUS_RCD_ARC/Updates/" + UpdateDateiname, SavedFilename);
                                 else
-                                    webClient2.DownloadFile("http://updates.example/softwareupdates/HT700_RCD_ARC/Updates/" + UpdateDateiname , SavedFilename);
+                                    webClient2.DownloadFile("https://updates.example/softwareupdates/HT700_RCD_ARC/Updates/" + UpdateDateiname , SavedFilename);
 
                                 if (File.Exists(SavedFilename))
                                 {
