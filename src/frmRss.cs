@@ -92,12 +92,12 @@ namespace TelreNor
             if (Utils.Utils.isGermanLanguage())
             {
                 addRss2List("https://www.news.example/share/pm_news_de.xml");
-                urllinks = "http://updates.example/softwareupdates/ST755_ST760/PCSoftware/rssde.txt";
+                urllinks = "https://updates.example/softwareupdates/ST755_ST760/PCSoftware/rssde.txt";
 
             }
             else
             {
-                urllinks = "http://updates.example/softwareupdates/ST755_ST760/PCSoftware/rssen.txt";
+                urllinks = "https://updates.example/softwareupdates/ST755_ST760/PCSoftware/rssen.txt";
                 addRss2List("https://www.news.example/share/pm_news_en.xml");
             }
             //english and german

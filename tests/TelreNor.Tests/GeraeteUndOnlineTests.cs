@@ -305,7 +305,7 @@ namespace TelreNor.Tests
             foreach (string sprache in new[] { "de", "en" })
             {
                 d.Add("https://www.news.example/share/pm_news_" + sprache + ".xml", string.Format(news, "ST760", "Mon, 01"));
-                d.Add("http://updates.example/softwareupdates/ST755_ST760/PCSoftware/rss" + sprache + ".txt", "https://www.news.example/share/weitere.xml\r\n");
+                d.Add("https://updates.example/softwareupdates/ST755_ST760/PCSoftware/rss" + sprache + ".txt", "https://www.news.example/share/weitere.xml\r\n");
             }
             return d;
         }
