@@ -514,10 +514,10 @@ namespace TelreNor.Forms
         {
             try
             {
-                // The file name is read from the remote row that is selected when the download
-                // completes, not from the event data. The path is checked by GetLocalTargetPath
+                // The file name comes from the address the download was started with (UserState),
+                // as the selection may have changed since. The path is checked by GetLocalTargetPath
                 // before anything is written.
-                File.WriteAllBytes(GetLocalTargetPath(RemoteSelectedObject.Filename), e.Result);
+                File.WriteAllBytes(GetLocalTargetPath(Path.GetFileName((string)e.UserState)), e.Result);
             }
             catch (Exception e1)
             {

@@ -101,8 +101,9 @@ namespace TelreNor.Model
         }
 
         /// <summary>
-        /// Fetches the file at the full address from; the bytes come in DownloadCompleted. Its size
-        /// is asked first (SIZE), as the server's answer to RETR need not name it.
+        /// Fetches the file at the full address from; the bytes come in DownloadCompleted, with from
+        /// as its UserState. Its size is asked first (SIZE), as the server's answer to RETR need not
+        /// name it.
         /// </summary>
         public void Download(string from)
         {
@@ -116,7 +117,7 @@ namespace TelreNor.Model
             WebClient client = new FtpWebClient(laenge) { Credentials = credentials };
             client.DownloadProgressChanged += (s, e) => DownloadProgressChanged?.Invoke(this, e);
             client.DownloadDataCompleted += (s, e) => { client.Dispose(); DownloadCompleted?.Invoke(this, e); };
-            client.DownloadDataAsync(new Uri(from));
+            client.DownloadDataAsync(new Uri(from), from);
         }
 
         /// <summary>

@@ -208,6 +208,9 @@ namespace TelreNor.Tests
                 Assert.Equal(new[] { "...", "m 1.csv" }, Namen(fern));
                 wähle("m 1.csv");
                 Klick(ftp, "downloadButtonItem_Click");
+                // Eine andere Zeile, bevor der Download fertig ist: die Datei behält ihren Namen.
+                fern.ClearSelection();
+                wähle("...");
                 // Fertig ist ein Download, wenn alle Bytes da sind: dann zeigt die lokale Liste die Datei.
                 Warte(() => Namen(Programm.Feld<DataGridView>(ftp, "localDataGridView")).Contains("m 1.csv"));
                 Assert.Contains("m 1.csv", Namen(Programm.Feld<DataGridView>(ftp, "localDataGridView")));
