@@ -60,8 +60,8 @@ public class Prüfablauf
         Pruefung_SK = 1;
         Pruefung_Nr = NextId;
         // A negative ID marks a sequence that is not yet stored; Save inserts it and flips the
-        // sign. Because NextId can return -1 or -2, the ID can then be 1 or 2.
-        Pruefung_ID = -Pruefung_Nr!.Value;
+        // sign. NextId's -1 or -2 would flip to the IDs of stored sequences, so they throw.
+        Pruefung_ID = Pruefung_Nr > 0 ? -Pruefung_Nr!.Value : throw new InvalidOperationException("NextId " + Pruefung_Nr);
         Fest = false;
         Grenzwerte_Index = null;
         Individuell = false;
@@ -93,7 +93,7 @@ public class Prüfablauf
         Ungueltig = false;
         Pruefung_SK = p.Pruefung_SK;
         Pruefung_Nr = NextId;
-        Pruefung_ID = -Pruefung_Nr!.Value;
+        Pruefung_ID = Pruefung_Nr > 0 ? -Pruefung_Nr!.Value : throw new InvalidOperationException("NextId " + Pruefung_Nr);
         Fest = false;
         Grenzwerte_Index = null;
         Individuell = false;
