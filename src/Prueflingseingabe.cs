@@ -642,7 +642,7 @@ namespace TelreNor
             {
                 string retVal2;
                 AbstraktDatenbank db = new AbstraktDatenbank(Datenbankpfad);
-                retVal2 = db.ExecuteSQL("Select *, Ungueltig AS Expr1 FROM Pruefung where (Pruefung_Name = '" + Prüfungsname.Text.Replace("'", "''") + "') and (Ungueltig=0)", "Expr1");
+                retVal2 = db.ExecuteSQL("Select *, Ungueltig AS Expr1 FROM Pruefung where (Pruefung_Name = '" + Prüfungsname.Text.Replace("'", "''") + "') and (Ungueltig=0)", "Pruefung_Ablauf");
                 ulong.TryParse(retVal2, out retVal);
             }
             return retVal;

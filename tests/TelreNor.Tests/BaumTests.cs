@@ -237,6 +237,32 @@ namespace TelreNor.Tests
             }
         }
 
+        [Fact]
+        public void PrüfablaufMitAusgangsspannungVerlangtEineAusgangsspannung()
+        {
+            using (var temp = new TempOrdner())
+            using (Mainform h = Hauptfenster(temp, "Vorlage.db"))
+            {
+                // Ein eigener Ablauf mit Messung der Ausgangsspannung (Bit 20), wie der feste Ablauf 11.
+                new AbstraktDatenbank(h.GewählteDatenbank.Datei).ExecuteNonQuery("INSERT INTO Pruefung (Pruefung_ID, Pruefung_Nr, Pruefung_Name, Pruefung_Ablauf, Ungueltig, Fest, Individuell) VALUES (1000000, 1000000, 'Netzteil', 20054071, 0, 0, 0)");
+                string meldung = null;
+                Wähle(h, "a.db.Beta AG");
+                Programm.BeimNächstenDialog(f =>
+                {
+                    var p = (Prüflingseingabe)f;
+                    p.Id.Text = "B2";
+                    p.DevicesComboBox.Text = "Drucker";
+                    p.Prüfungsname.SelectedIndex = p.Prüfungsname.Items.IndexOf("Netzteil");
+                    Programm.BeimNächstenDialog(m => { meldung = Meldung(m); return DialogResult.OK; });
+                    Programm.Feld<Button>(f, "okknopf").PerformClick();
+                    Application.DoEvents();
+                    return DialogResult.Cancel;
+                });
+                h.NeuerPrüfling();
+                Assert.Equal(Localization.getString("ErrorKeineAusgangsspannung"), meldung);
+            }
+        }
+
         [Theory]
         [InlineData("Vorlage.db")]
         [InlineData("Vorlage.sdf")]
