@@ -145,6 +145,9 @@ namespace TelreNor.Forms
 
         private void okButton_Click(object sender, EventArgs e)
         {
+            // Clicking the selected item changes its check but not the selection, so the checks
+            // are copied here too.
+            checkedListBox1_SelectedValueChanged(sender, e);
             foreach (long id in Geraete_Indexe)
             {
                 DialogResult = DialogResult.OK;

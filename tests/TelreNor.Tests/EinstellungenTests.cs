@@ -264,8 +264,8 @@ namespace TelreNor.Tests
                             else
                             {
                                 Assert.Equal(new[] { "Eigen 1", "Eigen 2" }, liste.Items.Cast<string>());
+                                // Ein Haken ohne Wechsel der Auswahl zählt beim OK.
                                 liste.SetItemChecked(1, true);
-                                Klick(c, "checkedListBox1_SelectedValueChanged");
                             }
                             Klick(c, "okButton_Click");
                             return DialogResult.OK;
