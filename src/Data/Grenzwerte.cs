@@ -429,21 +429,24 @@ namespace TelreNor.Data
         }
 
         /// <summary>
-        /// Der bestehende Default-Datensatz wird automatisch geladen, falls ein Grenzwert-Satz nicht gefunden wird.
-        /// Ein neuer Datensatz wird dabei _nicht_ erstellt.
+        /// Die Werte des Default-Datensatzes werden automatisch geladen, falls ein Grenzwert-Satz nicht gefunden wird.
+        /// Ein neuer Datensatz wird dabei _nicht_ erstellt, erst Save fügt ihn ein.
         /// </summary>
         public Grenzwerte(int id)
         {
             try
             {
-                // Any failure, including a missing row, falls through to the default record. In
-                // that case IsNew keeps its initial false.
+                // Any failure, including a missing row, falls through to the default values in a
+                // new row, which Save inserts and links, as the default record's index would update
+                // another set.
                 DataRow = Mainform.Instance.AktuelleDatenbank.Query("SELECT * FROM Grenzwerte WHERE Grenzwerte_Index = " + id).Rows[0];
                 IsNew = false;
             }
             catch
             {
-                DataRow = Program.AdminDb.Query("SELECT * FROM Grenzwerte WHERE Hash = 'DEFAULT'").Rows[0];
+                DataRow = DataTable.NewRow();
+                IsNew = true;
+                SetDefaults();
             }
             
         }

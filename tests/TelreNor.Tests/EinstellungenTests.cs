@@ -165,7 +165,7 @@ namespace TelreNor.Tests
                 // G1 verwendet den Ablauf, der gleich als erster eigener (1000000) entsteht.
                 new AbstraktDatenbank(h.GewählteDatenbank.Datei).ExecuteNonQuery("UPDATE Geraete SET Geraete_Pruefablauf_Index = 1000000, Geraete_Pruefablauf = 1");
                 string meldung = null;
-                string[] original = null, ohneGrenzwerte = null;
+                string[] original = null, ohneGrenzwerte = null, eigeneGrenzwerte = null;
                 Programm.BeimNächstenDialog(f =>
                 {
                     var form = (PrüfabläufeForm)f;
@@ -182,6 +182,10 @@ namespace TelreNor.Tests
                     DataGridView abläufe = Feld<DataGridView>(f, "testsDataGridView");
                     Wähle(abläufe, abläufe.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells[0].Value) == 1000000).Index);
                     Assert.Equal(1000000, form.Prüfablauf.Pruefung_ID);
+                    // Den Satz 1 gibt es in dieser Datenbank nicht: bearbeitet bekommt der Ablauf einen eigenen.
+                    Programm.BeimNächstenDialog(g => { Feld<TextBox>(g, "GW_Testzeit_risoTextBox").Text = "7"; Klick(g, "okButton_Click"); return DialogResult.OK; });
+                    Klick(f, "editThreshholdsButton_Click");
+                    eigeneGrenzwerte = Zeilen(h, "SELECT g.GW_Testzeit_riso FROM Pruefung p JOIN Grenzwerte g ON g.Grenzwerte_Index = p.Grenzwerte_Index WHERE p.Pruefung_ID = 1000000");
                     Programm.BeimNächstenDialog(m => DialogResult.Yes);
                     Klick(f, "deleteThresholdsButton_Click");
                     ohneGrenzwerte = Zeilen(h, "SELECT Grenzwerte_Index FROM Pruefung WHERE Pruefung_ID = 1000000");
@@ -192,6 +196,7 @@ namespace TelreNor.Tests
                 });
                 Klick(h, "benutzerspezifischePrüfungenToolStripMenuItem_Click");
                 Assert.Equal(new[] { "" }, ohneGrenzwerte);
+                Assert.Equal(new[] { "7" }, eigeneGrenzwerte);
                 Assert.Equal(Localization.getString("CustomTestDelete") + Localization.getString("CustomDeleteUsed"), meldung);
                 // Die Kopie hat die Schritte des Originals (VDE 0751, SK II, ohne Sichtprüfung) und dazu die Vorgaben
                 // VDE 701/702, Sicht- und Anschlussprüfung (ODER-verknüpft); sie bleibt SK II, Nummer und Name sind neu.
